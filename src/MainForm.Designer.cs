@@ -26,6 +26,12 @@ namespace DataManager
 		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemAbout;
 
 		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemVersion;
+
+		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemLanguage;
+
+		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemEnglish;
+
+		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemDeutsch;
 		
 		private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelTime;
 		
@@ -202,6 +208,9 @@ namespace DataManager
 			this.ToolStripMenuItemAbout = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuItemVersion = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuItemTest = new System.Windows.Forms.ToolStripMenuItem();
+			this.ToolStripMenuItemLanguage = new System.Windows.Forms.ToolStripMenuItem();
+			this.ToolStripMenuItemEnglish = new System.Windows.Forms.ToolStripMenuItem();
+			this.ToolStripMenuItemDeutsch = new System.Windows.Forms.ToolStripMenuItem();
 			this.timerTime = new System.Windows.Forms.Timer(this.components);
 			this.toolStripContainer1 = new System.Windows.Forms.ToolStripContainer();
 			this.groupBoxService = new System.Windows.Forms.GroupBox();
@@ -399,6 +408,7 @@ namespace DataManager
 			this.menuStripMain.GripMargin = new System.Windows.Forms.Padding(0);
 			this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.ToolStripMenuItemFile,
+			this.ToolStripMenuItemLanguage,
 			this.ToolStripMenuItemAbout,
 			this.ToolStripMenuItemTest});
 			this.menuStripMain.Location = new System.Drawing.Point(0, 0);
@@ -452,6 +462,31 @@ namespace DataManager
 			this.ToolStripMenuItemExit.Size = new System.Drawing.Size(155, 22);
 			this.ToolStripMenuItemExit.Text = "Exit";
 			this.ToolStripMenuItemExit.Click += new System.EventHandler(this.ToolStripMenuItemExit_Click);
+			// 
+			// ToolStripMenuItemLanguage
+			// 
+			this.ToolStripMenuItemLanguage.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.ToolStripMenuItemEnglish,
+			this.ToolStripMenuItemDeutsch});
+			this.ToolStripMenuItemLanguage.Name = "ToolStripMenuItemLanguage";
+			this.ToolStripMenuItemLanguage.Size = new System.Drawing.Size(71, 24);
+			this.ToolStripMenuItemLanguage.Text = "Language";
+			// 
+			// ToolStripMenuItemEnglish
+			// 
+			this.ToolStripMenuItemEnglish.Name = "ToolStripMenuItemEnglish";
+			this.ToolStripMenuItemEnglish.Size = new System.Drawing.Size(155, 22);
+			this.ToolStripMenuItemEnglish.Tag = "en";
+			this.ToolStripMenuItemEnglish.Text = "English";
+			this.ToolStripMenuItemEnglish.Click += new System.EventHandler(this.ToolStripMenuItemLanguateChang_Click);
+			// 
+			// ToolStripMenuItemDeutsch
+			// 
+			this.ToolStripMenuItemDeutsch.Name = "ToolStripMenuItemDeutsch";
+			this.ToolStripMenuItemDeutsch.Size = new System.Drawing.Size(155, 22);
+			this.ToolStripMenuItemDeutsch.Tag = "de";
+			this.ToolStripMenuItemDeutsch.Text = "Deutsch";
+			this.ToolStripMenuItemDeutsch.Click += new System.EventHandler(this.ToolStripMenuItemLanguateChang_Click);
 			// 
 			// ToolStripMenuItemAbout
 			// 

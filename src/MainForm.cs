@@ -154,8 +154,8 @@ namespace DataManager
 			this.textBoxDefaultFactoryPassword.KeyPress += this.textBoxDefaultDigitalLimit_KeyPress;
 			this.textBoxDefaultServiceInterval.KeyPress += this.textBoxDefaultServiceInterval_KeyPress;
 			
-			string text = string.Format("{0}\\Resources\\MainImage_165x143.jpg", Config.StartPath);
-			string text2 = string.Format("{0}\\Resources\\Print_79x67.jpg", Config.StartPath);
+			string text = Path.Combine(Config.StartPath, "Resources", "MainImage_165x143.jpg");
+			string text2 = Path.Combine(Config.StartPath, "Resources", "Print_79x67.jpg");
 			try
 			{
 				Config.MainImage = Image.FromFile(text);
@@ -1367,7 +1367,7 @@ namespace DataManager
 		{
 			XmlDocument xmlDocument = new XmlDocument();
 			xmlDocument.XmlResolver = null;
-				xmlDocument.Load($"{Config.StartPath}\\Resources\\MultiLanguage.xml");
+				xmlDocument.Load(Path.Combine(Config.StartPath, "Resources", "MultiLanguage.xml"));
 			Dictionary<string, Hashtable> dictionary = new Dictionary<string, Hashtable>();
 			dictionary.Add("PanelPrintOne", PrintRecordOne.hashTableLanguage);
 			dictionary.Add("PanelPrintAll", PrintRecordAll.hashTableLanguage);

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using WindowsFormsApplication1;
 
 namespace DataManager
 {
@@ -235,7 +234,7 @@ namespace DataManager
         void Read_AlcoDual_pro()
         {
             string path = Directory.GetCurrentDirectory();
-            path += "\\Resources\\MultiLanguage.xml";
+            path = Path.Combine(path, "Resources", "MultiLanguage.xml");
             if (File.Exists(path))
             {
                 byte[] rbuf = new byte[(int)new FileInfo(path).Length];

@@ -1,0 +1,29 @@
+namespace DataManager.Properties
+{
+	internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+	{
+		private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+		public static Settings Default
+		{
+			get
+			{
+				return defaultInstance;
+			}
+		}
+
+		[global::System.Configuration.UserScopedSettingAttribute()]
+		[global::System.Configuration.DefaultSettingValueAttribute("en")]
+		public string Language
+		{
+			get
+			{
+				return ((string)(this["Language"]));
+			}
+			set
+			{
+				this["Language"] = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DataManager.Tests
+{
+	// Drives FormMain as a user does: through its own handlers, with the message loop pumped between steps.
+	static class Ui
+	{
+		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+		static Ui()
+		{
+			// FormMain reads Resources/ beside Application.StartupPath, which under dotnet test is the test host's folder.
+			string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources");
+			string to = Path.Combine(Application.StartupPath, "Resources");
+			Directory.CreateDirectory(to);
+			foreach (string file in Directory.GetFiles(from))
+			{
+				File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
+			}
+		}
+
+		public static FormMain Start()
+		{
+			Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+			var form = new FormMain();
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		public static T Get<T>(object target, string name)
+		{
+			return (T)target.GetType().GetField(name, Any).GetValue(target);
+		}
+
+		public static object Call(object target, string name, params object[] args)
+		{
+			return target.GetType().GetMethod(name, Any).Invoke(target, args);
+		}
+
+		public static void Click(object target, string handler, object sender = null)
+		{
+			Call(target, handler, sender, EventArgs.Empty);
+		}
+
+		public static void Until(Func<bool> done, int ms = 5000)
+		{
+			var watch = Stopwatch.StartNew();
+			while (!done())
+			{
+				Assert.True(watch.ElapsedMilliseconds < ms, "timed out");
+				Application.DoEvents();
+				Thread.Sleep(20);
+			}
+		}
+
+		public static string Text(string section, string key, string code)
+		{
+			var xml = new XmlDocument();
+			xml.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources", "MultiLanguage.xml"));
+			return xml.SelectSingleNode($"/Language/{section}/item[@key='{key}']/@{code}").Value;
+		}
+	}
+}
