@@ -1187,7 +1187,6 @@ namespace DataManager
 				this.listViewMain.BeginUpdate();
 				this.listViewMain.UseWaitCursor = false;
 				int index = 0;
-				this.listViewMain.Items.Clear();
 					deviceInfo.ListAlcohol.ForEach(delegate(AlcoholData al)
 				{
 				this.sourceItems.Add(al.LViewItem(++index));
@@ -1272,7 +1271,6 @@ namespace DataManager
 
 		private void buttonLastRecord_Click(object sender, EventArgs e)
 		{
-			this.listViewMain.Items.Clear();
 			this.deviceInfo.Clear();
 			string data = StrConstant.SendDataBuilder(new char[]{'H','A'}, null);
 			string flag = $"{'H'}{'A'}";
@@ -1282,7 +1280,6 @@ namespace DataManager
 
 		private void buttonAllRecord_Click(object sender, EventArgs e)
 		{
-			this.listViewMain.Items.Clear();
 			this.deviceInfo.Clear();
 			string data = StrConstant.SendDataBuilder(new char[]{'H','A'}, null);
 			string flag = $"{'H'}{'A'}";

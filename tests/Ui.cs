@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -28,13 +29,56 @@ namespace DataManager.Tests
 			}
 		}
 
+		// What the modal dialogs said (a MessageBox's text, else the form's type), in order.
+		public static List<string> Dialogs = new List<string>();
+
+		// Each modal dialog gets this first, then is closed with DialogResult.OK.
+		public static Action<Form> OnDialog;
+
+		static System.Windows.Forms.Timer answerer;
+
 		public static FormMain Start()
 		{
 			Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+			Dialogs.Clear();
+			OnDialog = null;
 			var form = new FormMain();
 			form.Show();
 			Application.DoEvents();
+			answerer?.Dispose();
+			answerer = new System.Windows.Forms.Timer { Interval = 50 };
+			answerer.Tick += (s, e) => Answer();
+			answerer.Start();
 			return form;
+		}
+
+		static void Answer()
+		{
+			foreach (Form dialog in Application.OpenForms)
+			{
+				if (dialog.Modal && dialog.Visible && dialog.DialogResult == DialogResult.None)
+				{
+					FieldInfo text = dialog.GetType().GetField("msgbox_text", Any);
+					lock (Dialogs)
+					{
+						Dialogs.Add(text != null ? (string)text.GetValue(dialog) : dialog.GetType().Name);
+					}
+					OnDialog?.Invoke(dialog);
+					dialog.DialogResult = DialogResult.OK;
+					return;
+				}
+			}
+		}
+
+		public static void Connect(FormMain form, string port = Tester.Port)
+		{
+			var ports = Get<ToolStripComboBox>(form, "toolStripComboBoxPort");
+			if (!ports.Items.Contains(port))
+			{
+				ports.Items.Add(port);
+			}
+			ports.SelectedItem = port;
+			Click(form, "toolStripButtonConnect_Click");
 		}
 
 		public static T Get<T>(object target, string name)
