@@ -490,7 +490,8 @@ namespace DataManager
 			this.deviceInfo.hashTableDeviceInfo.Clear();
 			string[] array = fileName.Split(new string[]
 			{
-				"\r\n"
+				"\r\n",
+				"\n"
 			}, StringSplitOptions.RemoveEmptyEntries);
 			if (array.Length >= 3)
 			{

@@ -20,7 +20,6 @@ namespace DataManager
 			this.textBoxEdit.KeyDown += this.textBoxEdit_KeyDown;
 			this.Controls.Add(this.textBoxEdit);
 			this.Size = new Size(120, this.textBoxEdit.Height);
-			this.Visible = false;
 		}
 
 		public void Display(string text, Point location, Action<string, Point> commit)

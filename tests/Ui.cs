@@ -17,8 +17,12 @@ namespace DataManager.Tests
 	{
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
+		// Exceptions that the message loop caught while a test pumped it; Until fails on the first.
+		static readonly List<Exception> errors = new List<Exception>();
+
 		static Ui()
 		{
+			Application.ThreadException += (s, e) => errors.Add(e.Exception);
 			// FormMain reads Resources/ beside Application.StartupPath, which under dotnet test is the test host's folder.
 			string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources");
 			string to = Path.Combine(Application.StartupPath, "Resources");
@@ -37,10 +41,13 @@ namespace DataManager.Tests
 
 		static System.Windows.Forms.Timer answerer;
 
+		static Form answered;
+
 		public static FormMain Start()
 		{
 			Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
 			Dialogs.Clear();
+			errors.Clear();
 			OnDialog = null;
 			var form = new FormMain();
 			form.Show();
@@ -56,14 +63,27 @@ namespace DataManager.Tests
 		{
 			foreach (Form dialog in Application.OpenForms)
 			{
-				if (dialog.Modal && dialog.Visible && dialog.DialogResult == DialogResult.None)
+				if (dialog.Modal && dialog.Visible && dialog != answered)
 				{
+					// Mono shows a CommonDialog's form again with the last DialogResult still set.
+					answered = dialog;
+					dialog.VisibleChanged += (s, e) => answered = null;
 					FieldInfo text = dialog.GetType().GetField("msgbox_text", Any);
 					lock (Dialogs)
 					{
 						Dialogs.Add(text != null ? (string)text.GetValue(dialog) : dialog.GetType().Name);
 					}
-					OnDialog?.Invoke(dialog);
+					try
+					{
+						OnDialog?.Invoke(dialog);
+					}
+					catch (Exception error)
+					{
+						lock (Dialogs)
+						{
+							Dialogs.Add(error.ToString());
+						}
+					}
 					dialog.DialogResult = DialogResult.OK;
 					return;
 				}
@@ -83,7 +103,12 @@ namespace DataManager.Tests
 
 		public static T Get<T>(object target, string name)
 		{
-			return (T)target.GetType().GetField(name, Any).GetValue(target);
+			Type type = target.GetType();
+			while (type.GetField(name, Any) == null)
+			{
+				type = type.BaseType;
+			}
+			return (T)type.GetField(name, Any).GetValue(target);
 		}
 
 		public static object Call(object target, string name, params object[] args)
@@ -101,10 +126,12 @@ namespace DataManager.Tests
 			var watch = Stopwatch.StartNew();
 			while (!done())
 			{
+				Assert.Empty(errors);
 				Assert.True(watch.ElapsedMilliseconds < ms, "timed out");
 				Application.DoEvents();
 				Thread.Sleep(20);
 			}
+			Assert.Empty(errors);
 		}
 
 		public static string Text(string section, string key, string code)

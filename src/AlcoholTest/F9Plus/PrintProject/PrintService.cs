@@ -36,6 +36,8 @@ namespace DataManager
         internal bool InitData(DeviceInfo deviceInfo)
         {
             listViewMeasurementResult.Items.Clear();
+            IntPtr handle = listViewMeasurementResult.Handle; // the form is never shown: create the lists so that their rows have a height
+            handle = listViewCalibrationResults.Handle;
             foreach (Control c in PanelPrintMain.Controls)
             {
                 if (c.GetType().Equals(typeof(TextBox)))

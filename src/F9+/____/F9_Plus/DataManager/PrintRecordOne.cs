@@ -37,7 +37,7 @@ namespace DataManager
 
         internal bool InitData(DeviceInfo deviceInfo)
         {
-            listViewMeasurementResult.Items.Clear();
+            IntPtr handle = listViewMeasurementResult.Handle; // the form is never shown: create the list so that its rows have a height
             foreach (Control control in PanelPrintMain.Controls)
             {
                 if (control.GetType().Equals(typeof(TextBox)) && control.Tag != null && deviceInfo.hashTableDeviceInfo.ContainsKey((String)control.Tag))
@@ -63,7 +63,6 @@ namespace DataManager
             items.Clear();
             listViewMeasurementResult.BeginUpdate();
             listViewMeasurementResult.UseWaitCursor = false;
-            listViewMeasurementResult.Items.Clear();
             if (deviceInfo.ListAlcohol.Count > 0)
             {
                 deviceInfo.ListAlcohol.ForEach(al =>

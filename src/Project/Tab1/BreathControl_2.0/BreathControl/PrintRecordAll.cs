@@ -58,7 +58,7 @@ namespace DataManager
             items.Clear();
             listViewMeasurementResult.BeginUpdate();
             listViewMeasurementResult.UseWaitCursor = false;
-            listViewMeasurementResult.Items.Clear();
+            IntPtr handle = listViewMeasurementResult.Handle; // the form is never shown: create the list so that its rows have a height
             if (AlcoholDatas.Count>0)
             {
                 AlcoholDatas.ForEach(delegate (AlcoholData al) { items.Add(al.LPAllItem()); });
