@@ -206,12 +206,14 @@ namespace DataManager.Tests
 				{
 					device.ListAlcohol.Add(AlcoholData.parse($"{i},1,0.{i:00},1,2026-11-30,08:00:00,S,L,T,N,P", true));
 				}
-				var printRecordAll = new PrintRecordAll();
-				printRecordAll.InitData(device);
-				var document = new PrintDocument { PrintController = new PreviewPrintController() };
-				document.PrintPage += printRecordAll.printDocument_PrintPage;
-				document.Print();
-				Assert.InRange(((PreviewPrintController)document.PrintController).GetPreviewPageInfo().Length, 2, 10);
+				using (var printRecordAll = new PrintRecordAll())
+				{
+					printRecordAll.InitData(device);
+					var document = new PrintDocument { PrintController = new PreviewPrintController() };
+					document.PrintPage += printRecordAll.printDocument_PrintPage;
+					document.Print();
+					Assert.InRange(((PreviewPrintController)document.PrintController).GetPreviewPageInfo().Length, 2, 10);
+				}
 			}
 		}
 
