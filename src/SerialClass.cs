@@ -91,6 +91,11 @@ namespace DataManager
 				{
 					return;
 				}
+				if (count == 0)
+				{
+					// the other end has hung up: Mono's Read then returns 0 at once, for ever
+					return;
+				}
 				this.DataReceived?.Invoke(this, null, buffer.Take(count).ToArray());
 			}
 		}

@@ -11,8 +11,10 @@ using Xunit;
 namespace DataManager.Tests
 {
 	// The jobs on records in the list: edit, select, save, open and print (to a PreviewPrintController).
-	public class RecordTests
+	public class RecordTests : IDisposable
 	{
+		public void Dispose() => Ui.Stop();
+
 		static ListView List(FormMain form) => Ui.Get<ListView>(form, "listViewMain");
 
 		static DeviceInfo Device(FormMain form) => Ui.Get<DeviceInfo>(form, "deviceInfo");
@@ -73,8 +75,8 @@ namespace DataManager.Tests
 		public void EditWritesTheCellAndTheRecordAndOtherCellsMarkTheRow()
 		{
 			using (var tester = new Tester())
-			using (var form = ReadAll(tester))
 			{
+				var form = ReadAll(tester);
 				DoubleClick(form, 1, 8);
 				var edit = Ui.Get<UserControlEdit>(form, "uce");
 				var box = Ui.Get<TextBox>(edit, "textBoxEdit");
@@ -100,8 +102,8 @@ namespace DataManager.Tests
 		{
 			string path = NewFile();
 			using (var tester = new Tester())
-			using (var form = ReadAll(tester))
 			{
+				var form = ReadAll(tester);
 				FileDialog(path);
 				Ui.Click(form, "ToolStripMenuItemSave_Click");
 				Ui.Until(() => File.Exists(path) && File.ReadAllLines(path).Length == 7);
@@ -119,16 +121,16 @@ namespace DataManager.Tests
 			string path = NewFile();
 			string[] saved;
 			using (var tester = new Tester())
-			using (var form = ReadAll(tester))
 			{
+				var form = ReadAll(tester);
 				FileDialog(path);
 				Ui.Click(form, "ToolStripMenuItemSave_Click");
 				Ui.Until(() => File.Exists(path) && File.ReadAllLines(path).Length == 7);
 				saved = Device(form).ListAlcohol.Select(a => a.ToString()).ToArray();
 			}
 			File.AppendAllText(path, "5,Active Test,0.10  ‰(BAC),2026-12-03\n");
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				FileDialog(path);
 				Ui.Click(form, "ToolStripMenuItemOpen_Click");
 				Ui.Until(() => List(form).VirtualListSize == 4);
@@ -143,8 +145,8 @@ namespace DataManager.Tests
 		public void OpenGivesTheFileErrorForAShortFileOrDeviceLine()
 		{
 			string path = Path.GetTempFileName();
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				foreach (string content in new[] { "a\nb\n", "h\nCA4020,A1234567\nheader\n1,Active Test,0.00,2026-11-30,07:58:12,S,L,T,N,P\n" })
 				{
 					File.WriteAllText(path, content);
@@ -162,8 +164,8 @@ namespace DataManager.Tests
 		public void PrintSelectedPrintsTheMarkedRecordsOrElseTheLastAndClearsTheMarks()
 		{
 			using (var tester = new Tester())
-			using (var form = ReadAll(tester))
 			{
+				var form = ReadAll(tester);
 				DoubleClick(form, 0, 1);
 				DoubleClick(form, 2, 1);
 				var printed = PrintDialog(form);
@@ -186,8 +188,8 @@ namespace DataManager.Tests
 		public void PrintAllPrintsEveryRecord()
 		{
 			using (var tester = new Tester())
-			using (var form = ReadAll(tester))
 			{
+				var form = ReadAll(tester);
 				var printed = PrintDialog(form);
 				Ui.Click(form, "buttonPrintAll_Click");
 				var all = printed();
@@ -199,8 +201,8 @@ namespace DataManager.Tests
 		[Fact]
 		public void PrintAllOfMoreRecordsThanAPageHoldsAsksForMorePages()
 		{
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				var device = new DeviceInfo();
 				for (int i = 1; i <= 60; i++)
 				{
@@ -221,8 +223,8 @@ namespace DataManager.Tests
 		public void PrintServicePrintsTheTestersReport()
 		{
 			using (var tester = new Tester())
-			using (var form = ReadAll(tester))
 			{
+				var form = ReadAll(tester);
 				var printed = PrintDialog(form);
 				Ui.Click(form, "buttonStatusPrintService_Click");
 				var service = printed();

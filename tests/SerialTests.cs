@@ -8,8 +8,10 @@ using Xunit;
 namespace DataManager.Tests
 {
 	// The tester jobs, against stubs/tester.py (records.txt holds four records, the newest has counter 4).
-	public class SerialTests
+	public class SerialTests : IDisposable
 	{
+		public void Dispose() => Ui.Stop();
+
 		static ListView List(FormMain form) => Ui.Get<ListView>(form, "listViewMain");
 
 		static bool Enabled(FormMain form) => Ui.Get<ToolStripContainer>(form, "toolStripContainer1").ContentPanel.Enabled;
@@ -35,8 +37,8 @@ namespace DataManager.Tests
 		public void ConnectEnablesTheButtonsAndDisconnectReverses()
 		{
 			using (new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				var connect = Ui.Get<ToolStripButton>(form, "toolStripButtonConnect");
 				var status = Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelErrorStatus");
 				Ui.Call(form, "toolStripComboBoxPort_DropDown", null, EventArgs.Empty);
@@ -56,8 +58,8 @@ namespace DataManager.Tests
 		[Fact]
 		public void APortThatCannotOpenGivesTheInvalidPortMessage()
 		{
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form, "/dev/ttyUSB98");
 				Assert.Equal(new[] { StrConstant.strConstentInvalidPort }, Ui.Dialogs);
 				Assert.Equal(Color.FromName("Red"), Ui.Get<ToolStripButton>(form, "toolStripButtonConnect").BackColor);
@@ -68,8 +70,8 @@ namespace DataManager.Tests
 		public void ReadAllListsEveryRecordAndLogsTheReading()
 		{
 			using (new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				Ui.Click(form, "buttonAllRecord_Click");
 				var log = Ui.Get<TextBox>(form, "textBoxDateReceive");
@@ -85,8 +87,8 @@ namespace DataManager.Tests
 		public void ReadLastShowsTheNewestRecordAlone()
 		{
 			using (new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				Ui.Click(form, "buttonLastRecord_Click");
 				Ui.Until(() => List(form).VirtualListSize == 1 && Enabled(form));
@@ -99,8 +101,8 @@ namespace DataManager.Tests
 		public void DeleteAllRecordDeletesOnlyWithThePassword()
 		{
 			using (var tester = new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				string status = null;
 				foreach (string password in new[] { "0000", "1234" })
@@ -123,8 +125,8 @@ namespace DataManager.Tests
 		public void GeneralTabReadsAndWritesTheTestersSettings()
 		{
 			using (var tester = new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				Ui.Click(form, "toolStripButtonSwitchMode_Click");
 				ServiceCommand(form, "buttonDeviceSetRead_Click", StrConstant.SerialPortReadOK);
@@ -154,8 +156,8 @@ namespace DataManager.Tests
 		public void DateTimeReadShowsTheTestersClockAndSynchronizeSetsItToThePcs()
 		{
 			using (new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				Func<TimeSpan> offset = () =>
 				{
@@ -175,8 +177,8 @@ namespace DataManager.Tests
 		public void GeneralDeleteAllEmptiesTheTesterAfterConfirmation()
 		{
 			using (new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				ServiceCommand(form, "buttonUserDeleteAll_Click", StrConstant.DeviceSetUpSuccessful);
 				Assert.Equal(new[] { StrConstant.strContentDeleteAll }, Ui.Dialogs);
@@ -188,8 +190,8 @@ namespace DataManager.Tests
 		public void DefaultAndUserHandlersReadAndWriteTheTestersSettings()
 		{
 			using (new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				ServiceCommand(form, "buttonDefaultRead_Click", StrConstant.SerialPortReadOK);
 				var bac = Ui.Get<TextBox>(form, "textBoxDefaultBAC");
@@ -216,8 +218,8 @@ namespace DataManager.Tests
 		public void HeartbeatDoesNotDisturbTheTesterAndSilenceTimesOut()
 		{
 			using (var tester = new Tester())
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Connect(form);
 				form.GetType().GetField("heartBeatCounter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, 61);
 				Ui.Click(form, "timerTime_Tick");
@@ -242,8 +244,8 @@ namespace DataManager.Tests
 		[Fact]
 		public void AReplyCountsOnlyWhenSemicolonNewlineEndsIt()
 		{
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Receive(form, "\0$BA:20261210141500;\n");
 				Assert.Contains(":2026-12-10 14:15:00\n", Service(form));
 				Receive(form, "$BA:20261210141600;\r\n");
@@ -256,8 +258,8 @@ namespace DataManager.Tests
 		[Fact]
 		public void ShortPayloadsAndBadDatesGiveTheReadError()
 		{
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Receive(form, "$CA:CA4020,4,1;\n");
 				Receive(form, "$AA:5,1,0.30,1,2026-02-30,10:00:00,Station 1,Hamburg,Gate A,J. Weber,M. Klein;\n");
 				Receive(form, "$FA:0.290,0.490,9,CA 4020,Police,A1234567;\n");

@@ -1,16 +1,19 @@
+using System;
 using System.Windows.Forms;
 using DataManager.Properties;
 using Xunit;
 
 namespace DataManager.Tests
 {
-	public class StartTests
+	public class StartTests : IDisposable
 	{
+		public void Dispose() => Ui.Stop();
+
 		[Fact]
 		public void MainWindowTakesItsTextsFromMultiLanguageXml()
 		{
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Assert.Equal(Ui.Text("info", "strConstentDataManager", "en"), form.Text);
 				Assert.Equal(Ui.Text("TabControlUser", "labelUserSenorSn", "en"), Ui.Get<Label>(form, "labelUserSenorSn").Text);
 				Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBoxMainIcon").Image);
@@ -20,8 +23,8 @@ namespace DataManager.Tests
 		[Fact]
 		public void DeutschTurnsTheTextsGermanAndIsSaved()
 		{
-			using (var form = Ui.Start())
 			{
+				var form = Ui.Start();
 				Ui.Click(form, "ToolStripMenuItemLanguateChang_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemDeutsch"));
 				Assert.Equal(Ui.Text("groupBoxLift", "buttonAllRecord", "de"), Ui.Get<Button>(form, "buttonAllRecord").Text);
 				Assert.Equal(Ui.Text("menuStripMain", "ToolStripMenuItemFile", "de"), Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemFile").Text);

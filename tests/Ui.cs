@@ -43,8 +43,11 @@ namespace DataManager.Tests
 
 		static Form answered;
 
+		static FormMain current;
+
 		public static FormMain Start()
 		{
+			Stop();
 			Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
 			Dialogs.Clear();
 			errors.Clear();
@@ -56,7 +59,15 @@ namespace DataManager.Tests
 			answerer = new System.Windows.Forms.Timer { Interval = 50 };
 			answerer.Tick += (s, e) => Answer();
 			answerer.Start();
-			return form;
+			return current = form;
+		}
+
+		// Ends a test's window after its tester stand-in: the port closes first, so that no reply reaches a disposed form.
+		public static void Stop()
+		{
+			current?.serialClass?.closePort();
+			current?.Dispose();
+			current = null;
 		}
 
 		static void Answer()
