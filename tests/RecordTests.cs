@@ -15,8 +15,6 @@ namespace DataManager.Tests
 	{
 		public void Dispose() => Ui.Stop();
 
-		static ListView List(FormMain form) => Ui.Get<ListView>(form, "listViewMain");
-
 		static DeviceInfo Device(FormMain form) => Ui.Get<DeviceInfo>(form, "deviceInfo");
 
 		static FormMain ReadAll(Tester tester)
@@ -24,13 +22,13 @@ namespace DataManager.Tests
 			var form = Ui.Start();
 			Ui.Connect(form);
 			Ui.Click(form, "buttonAllRecord_Click");
-			Ui.Until(() => List(form).VirtualListSize == 4 && Ui.Get<ToolStripContainer>(form, "toolStripContainer1").ContentPanel.Enabled);
+			Ui.Until(() => Ui.List(form).VirtualListSize == 4 && Ui.Enabled(form));
 			return form;
 		}
 
 		static void DoubleClick(FormMain form, int row, int column)
 		{
-			var list = List(form);
+			var list = Ui.List(form);
 			int x = Enumerable.Range(0, column).Sum(i => list.Columns[i].Width) + 3;
 			var point = new Point(x, list.Items[row].Bounds.Y + 3);
 			Ui.Call(form, "listViewMain_MouseDoubleClick", list, new MouseEventArgs(MouseButtons.Left, 2, point.X, point.Y, 0));
@@ -85,14 +83,14 @@ namespace DataManager.Tests
 				box.Text = "Gate C";
 				Ui.Call(edit, "textBoxEdit_KeyDown", box, new KeyEventArgs(Keys.Enter));
 				Assert.False(edit.Visible);
-				Assert.Equal("Gate C", List(form).Items[1].SubItems[8].Text);
+				Assert.Equal("Gate C", Ui.List(form).Items[1].SubItems[8].Text);
 				Assert.Equal("Gate C", Device(form).ListAlcohol[1].TestLocation);
 
 				DoubleClick(form, 2, 1);
-				Assert.Equal(Color.GreenYellow, List(form).Items[2].BackColor);
+				Assert.Equal(Color.GreenYellow, Ui.List(form).Items[2].BackColor);
 				Assert.Single(Ui.Get<List<ListViewItem>>(form, "listSelected"));
 				DoubleClick(form, 2, 1);
-				Assert.Equal(Color.FromName("info"), List(form).Items[2].BackColor);
+				Assert.Equal(Color.FromName("info"), Ui.List(form).Items[2].BackColor);
 				Assert.Empty(Ui.Get<List<ListViewItem>>(form, "listSelected"));
 			}
 		}
@@ -133,7 +131,7 @@ namespace DataManager.Tests
 				var form = Ui.Start();
 				FileDialog(path);
 				Ui.Click(form, "ToolStripMenuItemOpen_Click");
-				Ui.Until(() => List(form).VirtualListSize == 4);
+				Ui.Until(() => Ui.List(form).VirtualListSize == 4);
 				Assert.Equal(saved, Device(form).ListAlcohol.Select(a => a.ToString()));
 				Assert.Equal("K. Lang", Device(form).NameOfTester);
 				Assert.Equal("A1234567", Device(form).SerialNo);
@@ -155,7 +153,7 @@ namespace DataManager.Tests
 					Ui.Until(() => Ui.Dialogs.Contains(StrConstant.FileError));
 					Ui.Dialogs.Clear();
 				}
-				Assert.Equal(0, List(form).VirtualListSize);
+				Assert.Equal(0, Ui.List(form).VirtualListSize);
 			}
 			File.Delete(path);
 		}
@@ -176,7 +174,7 @@ namespace DataManager.Tests
 				Assert.True(Ui.Get<ListView>(one.Item1, "listViewMeasurementResult").Items[1].Bounds.Y > 0);
 				Assert.Equal(1, one.Item2);
 				Ui.Until(() => Ui.Get<List<ListViewItem>>(form, "listSelected").Count == 0);
-				Assert.Equal(SystemColors.Info, List(form).Items[2].BackColor);
+				Assert.Equal(SystemColors.Info, Ui.List(form).Items[2].BackColor);
 
 				printed = PrintDialog(form);
 				Ui.Click(form, "buttonPrintSelect_Click");

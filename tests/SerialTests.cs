@@ -12,25 +12,21 @@ namespace DataManager.Tests
 	{
 		public void Dispose() => Ui.Stop();
 
-		static ListView List(FormMain form) => Ui.Get<ListView>(form, "listViewMain");
-
-		static bool Enabled(FormMain form) => Ui.Get<ToolStripContainer>(form, "toolStripContainer1").ContentPanel.Enabled;
-
 		static string Service(FormMain form) => Ui.Get<TextBox>(form, "textBoxService").Text;
 
 		static int ReadAll(FormMain form)
 		{
 			Ui.Click(form, "buttonAllRecord_Click");
-			Ui.Until(() => Ui.Get<TextBox>(form, "textBoxDateReceive").Text.Contains(StrConstant.ReadRecordFinish) && Enabled(form));
+			Ui.Until(() => Ui.Get<TextBox>(form, "textBoxDateReceive").Text.Contains(StrConstant.ReadRecordFinish) && Ui.Enabled(form));
 			Ui.Get<TextBox>(form, "textBoxDateReceive").Clear();
-			return List(form).VirtualListSize;
+			return Ui.List(form).VirtualListSize;
 		}
 
 		static void ServiceCommand(FormMain form, string handler, string reply)
 		{
 			int before = Service(form).Length;
 			Ui.Click(form, handler);
-			Ui.Until(() => Service(form).Length > before && Service(form).Substring(before).Contains(reply) && Enabled(form));
+			Ui.Until(() => Service(form).Length > before && Service(form).Substring(before).Contains(reply) && Ui.Enabled(form));
 		}
 
 		[Fact]
@@ -47,11 +43,11 @@ namespace DataManager.Tests
 				Assert.Equal(Color.FromName("Green"), connect.BackColor);
 				Assert.Contains(Tester.Port, status.Text);
 				Assert.Contains("open", status.Text);
-				Ui.Until(() => Enabled(form));
+				Ui.Until(() => Ui.Enabled(form));
 				Ui.Click(form, "toolStripButtonConnect_Click");
 				Assert.Equal(Color.FromName("Red"), connect.BackColor);
 				Assert.Contains("closed", status.Text);
-				Ui.Until(() => !Enabled(form));
+				Ui.Until(() => !Ui.Enabled(form));
 			}
 		}
 
@@ -77,9 +73,9 @@ namespace DataManager.Tests
 				var log = Ui.Get<TextBox>(form, "textBoxDateReceive");
 				Ui.Until(() => log.Text.Contains(StrConstant.ReadRecordFinish));
 				Assert.StartsWith(StrConstant.ReadingRecord, log.Text);
-				Assert.Equal(4, List(form).VirtualListSize);
-				Assert.Equal(new[] { "1", "2", "3", "4" }, Enumerable.Range(0, 4).Select(i => List(form).Items[i].SubItems[1].Text));
-				Assert.Equal("A. Schulz", List(form).Items[1].SubItems[10].Text);
+				Assert.Equal(4, Ui.List(form).VirtualListSize);
+				Assert.Equal(new[] { "1", "2", "3", "4" }, Enumerable.Range(0, 4).Select(i => Ui.List(form).Items[i].SubItems[1].Text));
+				Assert.Equal("A. Schulz", Ui.List(form).Items[1].SubItems[10].Text);
 			}
 		}
 
@@ -91,9 +87,9 @@ namespace DataManager.Tests
 				var form = Ui.Start();
 				Ui.Connect(form);
 				Ui.Click(form, "buttonLastRecord_Click");
-				Ui.Until(() => List(form).VirtualListSize == 1 && Enabled(form));
-				Assert.Equal("4", List(form).Items[0].SubItems[1].Text);
-				Assert.Equal("P. Wolf", List(form).Items[0].SubItems[10].Text);
+				Ui.Until(() => Ui.List(form).VirtualListSize == 1 && Ui.Enabled(form));
+				Assert.Equal("4", Ui.List(form).Items[0].SubItems[1].Text);
+				Assert.Equal("P. Wolf", Ui.List(form).Items[0].SubItems[10].Text);
 			}
 		}
 
@@ -228,7 +224,7 @@ namespace DataManager.Tests
 
 				tester.ToggleSilence();
 				Ui.Click(form, "buttonDeviceSetRead_Click");
-				Ui.Until(() => Ui.Dialogs.Count == 1 && Enabled(form));
+				Ui.Until(() => Ui.Dialogs.Count == 1 && Ui.Enabled(form));
 				Assert.Equal(StrConstant.SerialProtReceiveOperationOverTime, Ui.Dialogs[0]);
 			}
 		}
@@ -264,7 +260,7 @@ namespace DataManager.Tests
 				Receive(form, "$AA:5,1,0.30,1,2026-02-30,10:00:00,Station 1,Hamburg,Gate A,J. Weber,M. Klein;\n");
 				Receive(form, "$FA:0.290,0.490,9,CA 4020,Police,A1234567;\n");
 				Assert.Equal(3, Service(form).Split('\n').Count(line => line.EndsWith(StrConstant.SerialPortReadError)));
-				Assert.Equal(0, List(form).VirtualListSize);
+				Assert.Equal(0, Ui.List(form).VirtualListSize);
 			}
 		}
 	}

@@ -122,6 +122,11 @@ namespace DataManager.Tests
 			return (T)type.GetField(name, Any).GetValue(target);
 		}
 
+		public static ListView List(FormMain form) => Get<ListView>(form, "listViewMain");
+
+		// Whether the left buttons and the service tabs are enabled (buttonEnable's switch).
+		public static bool Enabled(FormMain form) => Get<ToolStripContainer>(form, "toolStripContainer1").ContentPanel.Enabled;
+
 		public static object Call(object target, string name, params object[] args)
 		{
 			return target.GetType().GetMethod(name, Any).Invoke(target, args);
