@@ -2,11 +2,11 @@
 """Stand-in for the breath-alcohol tester and its cable, not part of DataManager.
 
 Opens a pseudo-terminal, links it as /dev/ttyUSB0 (or the name given) and answers DataManager's serial protocol
-from its own state: the records of stubs/records.txt (or the file given with --records), its clock and settings.
+from its own state: the records of stubs/records.txt, its clock and settings.
 A command ends at ";" and is what stands after its last "$"; a reply is "$XY:payload;\\n". SIGUSR1 turns the
 stand-in silent (it then answers nothing) and back. Mono needs stubs/ptyfix.so preloaded to open the pty.
 
-    python3 stubs/tester.py [/dev/ttyUSB0] [--records FILE]
+    python3 stubs/tester.py [/dev/ttyUSB0]
 """
 import datetime
 import os
@@ -81,14 +81,8 @@ class Tester:
 
 
 def main():
-    args = sys.argv[1:]
-    records_file = os.path.join(HERE, "records.txt")
-    if "--records" in args:
-        i = args.index("--records")
-        records_file = args[i + 1]
-        del args[i:i + 2]
-    link = args[0] if args else "/dev/ttyUSB0"
-    with open(records_file, encoding="utf-8") as f:
+    link = sys.argv[1] if len(sys.argv) > 1 else "/dev/ttyUSB0"
+    with open(os.path.join(HERE, "records.txt"), encoding="utf-8") as f:
         tester = Tester([line.strip().split(",") for line in f if line.strip()])
 
     master, slave = os.openpty()
