@@ -228,6 +228,7 @@ namespace DataManager.Tests
 				var service = printed();
 				Assert.Equal("4", Ui.Get<TextBox>(service.Item1, "textBoxPrintServiceTotalMeasurement").Text);
 				Assert.Equal("B7654321", Ui.Get<TextBox>(service.Item1, "textBoxPrintServiceSensorSN").Text);
+				Assert.Equal("A1234567", Ui.Get<TextBox>(service.Item1, "textBoxPrintServiceModelSN").Text);
 				Assert.Equal("2027-06-01", Ui.Get<TextBox>(service.Item1, "textBoxPrintServiceNextCalibration").Text);
 				Assert.Equal(1, service.Item2);
 				Assert.True(Ui.Get<ListView>(service.Item1, "listViewCalibrationResults").Items[0].Bounds.Height > 0);

@@ -58,7 +58,7 @@ namespace DataManager
             textBoxPrintServiceLastCalibration.Text = deviceInfo.LastCalibration;
             textBoxPrintServiceLedGreen.Text = deviceInfo.LedGreen;
             textBoxPrintServiceLedYellow.Text = deviceInfo.LedYellow;
-            textBoxPrintServiceModelSN.Text = deviceInfo.DeviceType;
+            textBoxPrintServiceModelSN.Text = deviceInfo.DeviceNum;
             textBoxPrintServiceNextCalibration.Text = deviceInfo.NextCalibration;
             textBoxPrintServiceSensorSN.Text = deviceInfo.SersorNo;
             textBoxPrintServiceUnit.Text = deviceInfo.Unit;
