@@ -199,21 +199,19 @@ namespace DataManager.Tests
 		[Fact]
 		public void PrintAllOfMoreRecordsThanAPageHoldsAsksForMorePages()
 		{
+			Ui.Start();
+			var device = new DeviceInfo();
+			for (int i = 1; i <= 60; i++)
 			{
-				var form = Ui.Start();
-				var device = new DeviceInfo();
-				for (int i = 1; i <= 60; i++)
-				{
-					device.ListAlcohol.Add(AlcoholData.parse($"{i},1,0.{i:00},1,2026-11-30,08:00:00,S,L,T,N,P", true));
-				}
-				using (var printRecordAll = new PrintRecordAll())
-				{
-					printRecordAll.InitData(device);
-					var document = new PrintDocument { PrintController = new PreviewPrintController() };
-					document.PrintPage += printRecordAll.printDocument_PrintPage;
-					document.Print();
-					Assert.InRange(((PreviewPrintController)document.PrintController).GetPreviewPageInfo().Length, 2, 10);
-				}
+				device.ListAlcohol.Add(AlcoholData.parse($"{i},1,0.{i:00},1,2026-11-30,08:00:00,S,L,T,N,P", true));
+			}
+			using (var printRecordAll = new PrintRecordAll())
+			{
+				printRecordAll.InitData(device);
+				var document = new PrintDocument { PrintController = new PreviewPrintController() };
+				document.PrintPage += printRecordAll.printDocument_PrintPage;
+				document.Print();
+				Assert.InRange(((PreviewPrintController)document.PrintController).GetPreviewPageInfo().Length, 2, 10);
 			}
 		}
 

@@ -54,12 +54,10 @@ namespace DataManager.Tests
 		[Fact]
 		public void APortThatCannotOpenGivesTheInvalidPortMessage()
 		{
-			{
-				var form = Ui.Start();
-				Ui.Connect(form, "/dev/ttyUSB98");
-				Assert.Equal(new[] { StrConstant.strConstentInvalidPort }, Ui.Dialogs);
-				Assert.Equal(Color.FromName("Red"), Ui.Get<ToolStripButton>(form, "toolStripButtonConnect").BackColor);
-			}
+			var form = Ui.Start();
+			Ui.Connect(form, "/dev/ttyUSB98");
+			Assert.Equal(new[] { StrConstant.strConstentInvalidPort }, Ui.Dialogs);
+			Assert.Equal(Color.FromName("Red"), Ui.Get<ToolStripButton>(form, "toolStripButtonConnect").BackColor);
 		}
 
 		[Fact]
@@ -240,28 +238,24 @@ namespace DataManager.Tests
 		[Fact]
 		public void AReplyCountsOnlyWhenSemicolonNewlineEndsIt()
 		{
-			{
-				var form = Ui.Start();
-				Receive(form, "\0$BA:20261210141500;\n");
-				Assert.Contains(":2026-12-10 14:15:00\n", Service(form));
-				Receive(form, "$BA:20261210141600;\r\n");
-				Receive(form, "$BA:20261210141700;");
-				Assert.DoesNotContain("14:16:00", Service(form));
-				Assert.DoesNotContain("14:17:00", Service(form));
-			}
+			var form = Ui.Start();
+			Receive(form, "\0$BA:20261210141500;\n");
+			Assert.Contains(":2026-12-10 14:15:00\n", Service(form));
+			Receive(form, "$BA:20261210141600;\r\n");
+			Receive(form, "$BA:20261210141700;");
+			Assert.DoesNotContain("14:16:00", Service(form));
+			Assert.DoesNotContain("14:17:00", Service(form));
 		}
 
 		[Fact]
 		public void ShortPayloadsAndBadDatesGiveTheReadError()
 		{
-			{
-				var form = Ui.Start();
-				Receive(form, "$CA:CA4020,4,1;\n");
-				Receive(form, "$AA:5,1,0.30,1,2026-02-30,10:00:00,Station 1,Hamburg,Gate A,J. Weber,M. Klein;\n");
-				Receive(form, "$FA:0.290,0.490,9,CA 4020,Police,A1234567;\n");
-				Assert.Equal(3, Service(form).Split('\n').Count(line => line.EndsWith(StrConstant.SerialPortReadError)));
-				Assert.Equal(0, Ui.List(form).VirtualListSize);
-			}
+			var form = Ui.Start();
+			Receive(form, "$CA:CA4020,4,1;\n");
+			Receive(form, "$AA:5,1,0.30,1,2026-02-30,10:00:00,Station 1,Hamburg,Gate A,J. Weber,M. Klein;\n");
+			Receive(form, "$FA:0.290,0.490,9,CA 4020,Police,A1234567;\n");
+			Assert.Equal(3, Service(form).Split('\n').Count(line => line.EndsWith(StrConstant.SerialPortReadError)));
+			Assert.Equal(0, Ui.List(form).VirtualListSize);
 		}
 	}
 }

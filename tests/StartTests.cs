@@ -12,26 +12,22 @@ namespace DataManager.Tests
 		[Fact]
 		public void MainWindowTakesItsTextsFromMultiLanguageXml()
 		{
-			{
-				var form = Ui.Start();
-				Assert.Equal(Ui.Text("info", "strConstentDataManager", "en"), form.Text);
-				Assert.Equal(Ui.Text("TabControlUser", "labelUserSenorSn", "en"), Ui.Get<Label>(form, "labelUserSenorSn").Text);
-				Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBoxMainIcon").Image);
-			}
+			var form = Ui.Start();
+			Assert.Equal(Ui.Text("info", "strConstentDataManager", "en"), form.Text);
+			Assert.Equal(Ui.Text("TabControlUser", "labelUserSenorSn", "en"), Ui.Get<Label>(form, "labelUserSenorSn").Text);
+			Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBoxMainIcon").Image);
 		}
 
 		[Fact]
 		public void DeutschTurnsTheTextsGermanAndIsSaved()
 		{
-			{
-				var form = Ui.Start();
-				Ui.Click(form, "ToolStripMenuItemLanguateChang_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemDeutsch"));
-				Assert.Equal(Ui.Text("groupBoxLift", "buttonAllRecord", "de"), Ui.Get<Button>(form, "buttonAllRecord").Text);
-				Assert.Equal(Ui.Text("menuStripMain", "ToolStripMenuItemFile", "de"), Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemFile").Text);
-				Assert.Equal("de", Settings.Default.Language);
-				Ui.Click(form, "ToolStripMenuItemLanguateChang_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemEnglish"));
-				Assert.Equal("en", Settings.Default.Language);
-			}
+			var form = Ui.Start();
+			Ui.Click(form, "ToolStripMenuItemLanguateChang_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemDeutsch"));
+			Assert.Equal(Ui.Text("groupBoxLift", "buttonAllRecord", "de"), Ui.Get<Button>(form, "buttonAllRecord").Text);
+			Assert.Equal(Ui.Text("menuStripMain", "ToolStripMenuItemFile", "de"), Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemFile").Text);
+			Assert.Equal("de", Settings.Default.Language);
+			Ui.Click(form, "ToolStripMenuItemLanguateChang_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemEnglish"));
+			Assert.Equal("en", Settings.Default.Language);
 		}
 
 		[Fact]
