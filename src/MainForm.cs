@@ -556,7 +556,7 @@ namespace DataManager
 			flag = serialClass.SendData(B, 0, B.Length);
 			if (flag)
 			{
-				if (sender == null)
+				if (sender == null && ReceiveMsgHandlerBus.Contains(arg.flag))
 				{
 					buttonEnable(false);
 					((MsgHandlerBox)ReceiveMsgHandlerBus[arg.flag]).BaseTimerStart(arg.timer);

@@ -5,6 +5,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,9 +18,9 @@ namespace DataManager.Tests
 
 		static DeviceInfo Device(FormMain form) => Ui.Get<DeviceInfo>(form, "deviceInfo");
 
-		static FormMain ReadAll(Tester tester)
+		static FormMain ReadAll(Tester tester, string cultureName = null)
 		{
-			var form = Ui.Start();
+			var form = Ui.Start(cultureName);
 			Ui.Connect(form);
 			Ui.Click(form, "buttonAllRecord_Click");
 			Ui.Until(() => Ui.List(form).VirtualListSize == 4 && Ui.Enabled(form));
@@ -120,15 +121,16 @@ namespace DataManager.Tests
 			string[] saved;
 			using (var tester = new Tester())
 			{
-				var form = ReadAll(tester);
+				var form = ReadAll(tester, "de-DE");
 				FileDialog(path);
 				Ui.Click(form, "ToolStripMenuItemSave_Click");
 				Ui.Until(() => File.Exists(path) && File.ReadAllLines(path).Length == 7);
 				saved = Device(form).ListAlcohol.Select(a => a.ToString()).ToArray();
 			}
+			Assert.Contains("4,Active Test,0.54  ‰(BAC),", saved[3]);
 			File.AppendAllText(path, "5,Active Test,0.10  ‰(BAC),2026-12-03\n");
 			{
-				var form = Ui.Start();
+				var form = Ui.Start("de-DE");
 				FileDialog(path);
 				Ui.Click(form, "ToolStripMenuItemOpen_Click");
 				Ui.Until(() => Ui.List(form).VirtualListSize == 4);
@@ -136,6 +138,16 @@ namespace DataManager.Tests
 				Assert.Equal("K. Lang", Device(form).NameOfTester);
 				Assert.Equal("A1234567", Device(form).SerialNo);
 			}
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void EncodingDetectionLetsGoOfTheFile()
+		{
+			string path = NewFile();
+			File.WriteAllText(path, "Counter", Encoding.UTF8);
+			Assert.Equal(Encoding.UTF8, new InitFile().GetFileEncodeType(path));
+			File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
 			File.Delete(path);
 		}
 

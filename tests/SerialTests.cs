@@ -209,6 +209,24 @@ namespace DataManager.Tests
 		}
 
 		[Fact]
+		public void CommandsWithNoReplyHandlerAreSentAndLeaveTheButtonsEnabled()
+		{
+			using (var tester = new Tester())
+			{
+				var form = Ui.Start();
+				Ui.Connect(form);
+				Ui.Until(() => Ui.Enabled(form));
+				foreach (string handler in new[] { "buttonQuantityRecords_Click", "buttonUserWatchRecord_Click", "buttonUserDeleteRecord_Click" })
+				{
+					Ui.Click(form, handler);
+				}
+				Ui.Until(() => tester.Commands.Length == 3);
+				Assert.Equal(new[] { "AB", "AF", "AC" }, tester.Commands);
+				Assert.True(Ui.Enabled(form));
+			}
+		}
+
+		[Fact]
 		public void HeartbeatDoesNotDisturbTheTesterAndSilenceTimesOut()
 		{
 			using (var tester = new Tester())

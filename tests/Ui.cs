@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -45,9 +46,13 @@ namespace DataManager.Tests
 
 		static FormMain current;
 
-		public static FormMain Start()
+		static readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+
+		// cultureName: the PC's culture for this window and its port's reader ("de-DE" writes decimals with a comma).
+		public static FormMain Start(string cultureName = null)
 		{
 			Stop();
+			CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = cultureName == null ? culture : new CultureInfo(cultureName);
 			Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
 			Dialogs.Clear();
 			errors.Clear();

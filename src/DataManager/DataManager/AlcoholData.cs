@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -228,7 +229,7 @@ namespace DataManager
                         data = new AlcoholData();
                         data.counter = Convert.ToInt32(items[0]);
                         data.measureMode = AlcoholMeasureMode[Convert.ToInt32(items[1])];
-                        data.alcoholContext = (double.Parse(items[2])).ToString("f2") +" "+ AlcoholUnitString[1][int.Parse(items[3])];
+                        data.alcoholContext = (double.Parse(items[2], CultureInfo.InvariantCulture)).ToString("f2", CultureInfo.InvariantCulture) +" "+ AlcoholUnitString[1][int.Parse(items[3])];
                         data.measureDate = items[4];
                         data.measureTime = items[5];
                         data.station = items[6];

@@ -122,8 +122,8 @@ SetLastError = true)]
 
         public Encoding GetFileEncodeType(string filename)
         {
-            FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
-            BinaryReader br = new BinaryReader(fs);
+            using FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
+            using BinaryReader br = new BinaryReader(fs);
             Byte[] buffer = br.ReadBytes(2);
             if (buffer[0] >= 0xEF)
             {
