@@ -829,7 +829,7 @@ namespace DataManager
 			{
 				','
 			});
-			if (array.Length < 6)
+			if (array.Length < 7)
 			{
 				this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
 			}

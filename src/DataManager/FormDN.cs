@@ -63,6 +63,7 @@ namespace DataManager
                             return;
                         }
                         byteTrim[k++] = b;
+                        i++;
                     }
                 }
             }
@@ -93,6 +94,7 @@ namespace DataManager
                             return;
                         }
                         byteTrim[k++] = b;
+                        i++;
                     }
                 }
             }
@@ -124,6 +126,7 @@ namespace DataManager
                             return;
                         }
                         byteTrim[k++] = b;
+                        i++;
                     }
                 }
             }
@@ -154,6 +157,7 @@ namespace DataManager
                             return;
                         }
                         byteTrim[k++] = b;
+                        i++;
                     }
                 }
             }
@@ -184,6 +188,7 @@ namespace DataManager
                             return;
                         }
                         byteTrim[k++] = b;
+                        i++;
                     }
                 }
             }

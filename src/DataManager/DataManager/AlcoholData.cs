@@ -10,6 +10,11 @@ namespace DataManager
     {
         private int col;
 
+        public ListViewItemComparer(int column)
+        {
+            col = column;
+        }
+
         public int Compare(Object x, Object y)
         {
             return String.Compare(((ListViewItem)x).SubItems[col].Text,
@@ -303,7 +308,7 @@ namespace DataManager
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return counter.GetHashCode();
         }
     }
 }

@@ -120,9 +120,9 @@ namespace DataManager
         {
             double xinch = 3.6095;
             double yinch = 3.7878;
-            SolidBrush brush = new SolidBrush(Color.Black);
-            SolidBrush backgroundBrush = new SolidBrush(Color.DarkGray);
-            Pen normalPen = new Pen(brush, 0.3f);
+            using SolidBrush brush = new SolidBrush(Color.Black);
+            using SolidBrush backgroundBrush = new SolidBrush(Color.DarkGray);
+            using Pen normalPen = new Pen(brush, 0.3f);
 
             /* 更改PageUnit单位，否则打印不是全尺寸 */
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
@@ -151,15 +151,15 @@ namespace DataManager
                     PictureBox pb = (PictureBox)c;
                     if (pb.Image != null)
                     {
-                        e.Graphics.DrawImage(pb.Image, new RectangleF((float)(pb.Location.X / xinch), (float)(pb.Location.Y / yinch), (float)(pb.Width / xinch), (float)(pb.Height / xinch))
+                        e.Graphics.DrawImage(pb.Image, new RectangleF((float)(pb.Location.X / xinch), (float)(pb.Location.Y / yinch), (float)(pb.Width / xinch), (float)(pb.Height / yinch))
                             , new RectangleF(0, 0, pb.Image.Width, pb.Image.Height), GraphicsUnit.Pixel);
                     }
                 }
                 else if (c.GetType() == typeof(ListView))
                 {
                     ListView l = c as ListView;
-                    Graphics g = this.CreateGraphics();
-                    g.PageUnit = GraphicsUnit.Point;
+                    using Graphics g = this.CreateGraphics();
+                    g.PageUnit = GraphicsUnit.Pixel;
                     if (l.Items.Count > 0)
                     {
                         //内容边框

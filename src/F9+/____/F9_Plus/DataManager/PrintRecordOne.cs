@@ -89,9 +89,9 @@ namespace DataManager
         {
             double disX = 3.6095;
             double disY = 3.7878;
-            SolidBrush sbBlack = new SolidBrush(Color.Black);
-            SolidBrush sbDarkGrey = new SolidBrush(Color.DarkGray);
-            Pen p = new Pen(sbBlack, 0.3f);
+            using SolidBrush sbBlack = new SolidBrush(Color.Black);
+            using SolidBrush sbDarkGrey = new SolidBrush(Color.DarkGray);
+            using Pen p = new Pen(sbBlack, 0.3f);
 
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             foreach (Control c in PanelPrintMain.Controls)
@@ -125,16 +125,16 @@ namespace DataManager
             double disX = 3.6095;
             double disY = 3.7878;
 
-            SolidBrush sbBlack = new SolidBrush(Color.Black);
-            SolidBrush sbDarkGrey = new SolidBrush(Color.DarkGray);
-            Pen p = new Pen(sbBlack, 0.3f);
+            using SolidBrush sbBlack = new SolidBrush(Color.Black);
+            using SolidBrush sbDarkGrey = new SolidBrush(Color.DarkGray);
+            using Pen p = new Pen(sbBlack, 0.3f);
 
 
             ListView listView1 = c as ListView;
 
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
-            Graphics g = CreateGraphics();
-            g.PageUnit = GraphicsUnit.Point;
+            using Graphics g = CreateGraphics();
+            g.PageUnit = GraphicsUnit.Pixel;
             if (listView1.Items.Count > 0)
             {
                 float tempX = listView1.Location.X;
@@ -217,7 +217,7 @@ namespace DataManager
             if (picture.Image != null)
             {
                 e.Graphics.DrawImage(picture.Image,
-                    new RectangleF((float)(picture.Location.X / disX), (float)(picture.Location.Y / disY), (float)(picture.Width / disX), (float)(picture.Height / disX)),
+                    new RectangleF((float)(picture.Location.X / disX), (float)(picture.Location.Y / disY), (float)(picture.Width / disX), (float)(picture.Height / disY)),
                     new RectangleF(0.0f, 0.0f, picture.Image.Width, picture.Image.Height),
                     GraphicsUnit.Pixel);
             }

@@ -77,9 +77,9 @@ namespace DataManager
         {
             double multipleX = 3.6095;
             double multipleY = 3.7878;
-            SolidBrush sbBlack = new SolidBrush(Color.Black);
-            SolidBrush sbDar = new SolidBrush(Color.DarkGray);
-            Pen p = new Pen(sbBlack, 0.3F);
+            using SolidBrush sbBlack = new SolidBrush(Color.Black);
+            using SolidBrush sbDar = new SolidBrush(Color.DarkGray);
+            using Pen p = new Pen(sbBlack, 0.3F);
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             if (printOtherFalg)
             {
@@ -115,12 +115,12 @@ namespace DataManager
         {
             double multipleX = 3.6095;
             double multipleY = 3.7878;
-            SolidBrush sbBlack = new SolidBrush(Color.Black);
-            SolidBrush sbDar = new SolidBrush(Color.DarkGray);
-            Pen p = new Pen(sbBlack, 0.3F);
+            using SolidBrush sbBlack = new SolidBrush(Color.Black);
+            using SolidBrush sbDar = new SolidBrush(Color.DarkGray);
+            using Pen p = new Pen(sbBlack, 0.3F);
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             ListView listView = c as ListView;
-            Graphics g = this.CreateGraphics();
+            using Graphics g = this.CreateGraphics();
             g.PageUnit = GraphicsUnit.Point;
             if (listView.Items.Count > 0)
             {
@@ -195,7 +195,7 @@ namespace DataManager
         {
             PictureBox tempPicBoxTitle = pictureBox1;
             if (tempPicBoxTitle.Image != null)
-                e.Graphics.DrawImage(tempPicBoxTitle.Image, new RectangleF((float)(tempPicBoxTitle.Location.X / multipleX), (float)(tempPicBoxTitle.Location.Y / multipleY), (float)(tempPicBoxTitle.Width / multipleX), (float)(tempPicBoxTitle.Height / multipleX)), new RectangleF(0, 0, (float)tempPicBoxTitle.Image.Width, (float)tempPicBoxTitle.Image.Height), GraphicsUnit.Pixel);
+                e.Graphics.DrawImage(tempPicBoxTitle.Image, new RectangleF((float)(tempPicBoxTitle.Location.X / multipleX), (float)(tempPicBoxTitle.Location.Y / multipleY), (float)(tempPicBoxTitle.Width / multipleX), (float)(tempPicBoxTitle.Height / multipleY)), new RectangleF(0, 0, (float)tempPicBoxTitle.Image.Width, (float)tempPicBoxTitle.Image.Height), GraphicsUnit.Pixel);
             int ct = 0;
             e.Graphics.DrawRectangle(p, (float)(tempX / multipleX), (float)(tempY / multipleY), (float)(listViewMeasurementResult.Items[0].Bounds.Width / multipleX), (float)(listViewMeasurementResult.Items[0].Bounds.Height / multipleY));
             foreach (ColumnHeader column in listViewMeasurementResult.Columns)
