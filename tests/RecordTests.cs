@@ -146,7 +146,7 @@ namespace DataManager.Tests
 		{
 			string path = NewFile();
 			File.WriteAllText(path, "Counter", Encoding.UTF8);
-			Assert.Equal(Encoding.UTF8, new InitFile().GetFileEncodeType(path));
+			Assert.Equal(Encoding.UTF8, new IniFile().GetFileEncodeType(path));
 			File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
 			File.Delete(path);
 		}

@@ -7,7 +7,7 @@ using System.Collections;
 
 namespace DataManager
 {
-    public class InitFile
+    public class IniFile
     {
         #region DLL Method API
 
@@ -30,7 +30,7 @@ SetLastError = true)]
                     SetLastError = true)]
         private extern static int WritePrivateProfileSection(string section,//节名  
                                     string value,//要写入的一段字符  每个键值对应用`\0隔开 所有的键值对应用`\0\0结尾 `对应ascii码 0。  
-                                    string filenaem);
+                                    string fileName);
 
         [DllImport("kernel32.dll")]
         public static extern int GetPrivateProfileSectionNamesA(byte[] buffer,
@@ -49,12 +49,12 @@ SetLastError = true)]
         }
 
 
-        public void InitWriteValue(string section, string key, string value)
+        public void IniWriteValue(string section, string key, string value)
         {
             WritePrivateProfileString(section, key, value, path);
         }
 
-        public string InitReadValue(string section, string key)
+        public string IniReadValue(string section, string key)
         {
             StringBuilder temp = new StringBuilder(255);
             GetPrivateProfileString(section, key, "", temp, 255, path);
@@ -75,7 +75,7 @@ SetLastError = true)]
                 mStart = 0;
                 for (j = 0; j < bufLen; j++)
                 {//ASCII码为零的字符处理 格式：key=valuestring  
-                    if ((buf[j] == (byte)0))
+                    if (buf[j] == 0)
                     {
                         String Key = System.Text.Encoding.Default.GetString(buf, mStart, j - mStart).Trim();
                         mStart = j + 1;
@@ -105,7 +105,7 @@ SetLastError = true)]
                 for (j = 0; j < bufLen; j++)
                 {
                     //ASCII码为零的字符处理 格式：key=valuestring   
-                    if ((keyValue[j] == (byte)0))
+                    if (keyValue[j] == 0)
                     {
                         String Key = System.Text.Encoding.Default.GetString(keyValue, mStart, j - mStart).Trim();
                         mStart = j + 1;
@@ -155,11 +155,11 @@ SetLastError = true)]
             }
 
         }
-        public void InitWriteSection()
+        public void IniWriteSection()
         {
 
         }
-        public string InitReadSection(string filePath)
+        public string IniReadSection(string filePath)
         {
             uint MAX_BUFFER = 32767;
             string[] sectionName = new string[0];
@@ -168,14 +168,14 @@ SetLastError = true)]
             uint bytesReturned = GetPrivateProfileSectionNames(pReturnedString, MAX_BUFFER, filePath);
             if (bytesReturned != 0)
             {
-                sectionName = Marshal.PtrToStringAuto(pReturnedString, (int)bytesReturned).ToString().
+                sectionName = Marshal.PtrToStringAuto(pReturnedString, (int)bytesReturned).
                   Split(new char[1], StringSplitOptions.RemoveEmptyEntries);
             }
 
             Marshal.FreeCoTaskMem(pReturnedString);
-            foreach (string lable in sectionName) //打印结果
+            foreach (string label in sectionName) //打印结果
             {
-                byte[] charsUnicode = Encoding.Unicode.GetBytes(lable);
+                byte[] charsUnicode = Encoding.Unicode.GetBytes(label);
                 byte[] charsUTF8 = Encoding.Convert(Encoding.Unicode,Encoding.UTF8, charsUnicode);
                 Console.WriteLine(Encoding.Default.GetString(charsUTF8));
             }
