@@ -80,10 +80,10 @@ namespace DataManager
         private string testLocation;
         public string NameOfTester
         {
-            get { return nameofTester; }
-            set { nameofTester = value; }
+            get { return nameOfTester; }
+            set { nameOfTester = value; }
         }
-        private string nameofTester;
+        private string nameOfTester;
         public string TestPerson
         {
             get { return testPerson; }
@@ -130,7 +130,7 @@ namespace DataManager
                 }
                 else if (key == StrConstant.listViewHeaderNameOfTester)
                 {
-                    return nameofTester;
+                    return nameOfTester;
                 }
                 else if (key == StrConstant.listViewHeaderTestPerson)
                 {
@@ -175,7 +175,7 @@ namespace DataManager
                 }
                 else if (key == StrConstant.listViewHeaderNameOfTester)
                 {
-                    nameofTester = value as string;
+                    nameOfTester = value as string;
                 }
                 else if (key == StrConstant.listViewHeaderTestPerson)
                 {
@@ -195,7 +195,7 @@ namespace DataManager
             listViewItem.SubItems.Add(station).Tag = StrConstant.listViewHeaderStation;
             listViewItem.SubItems.Add(location).Tag = StrConstant.listViewHeaderLocation;
             listViewItem.SubItems.Add(testLocation).Tag = StrConstant.listViewHeaderTestLocation;
-            listViewItem.SubItems.Add(nameofTester).Tag = StrConstant.listViewHeaderNameOfTester;
+            listViewItem.SubItems.Add(nameOfTester).Tag = StrConstant.listViewHeaderNameOfTester;
             listViewItem.SubItems.Add(testPerson).Tag = StrConstant.listViewHeaderTestPerson;
             return listViewItem;
         }
@@ -240,7 +240,7 @@ namespace DataManager
                         data.station = items[6];
                         data.location = items[7];
                         data.testLocation = items[8];
-                        data.nameofTester = items[9];
+                        data.nameOfTester = items[9];
                         data.testPerson = items[10];
                         Convert.ToDateTime(string.Format("{0} {1}", data.measureDate, data.measureTime));
                     }
@@ -265,7 +265,7 @@ namespace DataManager
                         data.station = items[5];
                         data.location = items[6];
                         data.testLocation = items[7];
-                        data.nameofTester = items[8];
+                        data.nameOfTester = items[8];
                         data.testPerson = items[9];
                     }
                     catch
@@ -280,7 +280,7 @@ namespace DataManager
         {
             return string.Join(SplitFlag, counter, measureMode, alcoholContext,
                measureDate,  measureTime, station, location,
-                testLocation, nameofTester, testPerson); 
+                testLocation, nameOfTester, testPerson); 
         }
         public bool SetObjectByValue(string oldString,string newString)
         {

@@ -23,16 +23,16 @@ namespace DataManager
         public String CalibrationError { get => calibrationError; set => calibrationError = value; }
         public String Unit { get => unit; set => unit = value; }
         public String Language { get => language; set => language = value; }
-        public String SersorNo { get => sersorNo; set => sersorNo = value; }
+        public String SensorNo { get => sensorNo; set => sensorNo = value; }
         public List<string> ListHeader { get => listHeader; set => listHeader = value; }
         public Dictionary<object, string> hashTableDeviceInfo { get => tableDeviceInfo; set => tableDeviceInfo = value; }
-        public String NameOfTester { get => testPerson; set => testPerson = value; }
+        public String NameOfTester { get => nameOfTester; set => nameOfTester = value; }
         public String TestLocation { get => testLocation; set => testLocation = value; }
         public String TesterName { get => testerName; set => testerName = value; }
         public String Location { get => location; set => location = value; }
         public String Station { get => station; set => station = value; }
         public String LastCalibration { get => lastCalibration; set => lastCalibration = value; }
-        public String FirewareRev { get => firewareRev; set => firewareRev = value; }
+        public String FirmwareRev { get => firmwareRev; set => firmwareRev = value; }
         public String SerialNo { get => serialNo; set => serialNo = value; }
         public String DeviceType { get => deviceType; set => deviceType = value; }
         public List<AlcoholData> ListAlcohol { get => listAlcohol; set => listAlcohol = value; }
@@ -41,8 +41,8 @@ namespace DataManager
         private String deviceType;
         //SerialNo
         private String serialNo;
-        //FirewareRev
-        private String firewareRev;
+        //FirmwareRev
+        private String firmwareRev;
         //LastCalibration
         private String lastCalibration;
         //Station
@@ -50,8 +50,8 @@ namespace DataManager
         private String location;
         private String testLocation;
         private String testerName;
-        private String testPerson;
-        private String sersorNo;
+        private String nameOfTester;
+        private String sensorNo;
         private String softwareVersion;
         private String nextCalibration;
         private String deviceNum;

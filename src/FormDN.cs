@@ -28,7 +28,7 @@ namespace DataManager
             Read_AlcoDual_pro();
         }
 
-        private void Analysis_Abuf_pro(byte[] buf, int lenth)
+        private void Analysis_Abuf_pro(byte[] buf, int length)
         {
             int i;
             int j;
@@ -40,7 +40,7 @@ namespace DataManager
             {
                 foreach (byte b in buf)
                 {
-                    if (i >= lenth)
+                    if (i >= length)
                     {
                         return;
                     }
@@ -71,7 +71,7 @@ namespace DataManager
             {
                 foreach (byte b in buf)
                 {
-                    if (i >= lenth)
+                    if (i >= length)
                     {
                         return;
                     }
@@ -102,7 +102,7 @@ namespace DataManager
             {
                 foreach (byte b in buf)
                 {
-                    if (i >= lenth)
+                    if (i >= length)
                     {
                         return;
                     }
@@ -134,7 +134,7 @@ namespace DataManager
             {
                 foreach (byte b in buf)
                 {
-                    if (i >= lenth)
+                    if (i >= length)
                     {
                         return;
                     }
@@ -165,7 +165,7 @@ namespace DataManager
             {
                 foreach (byte b in buf)
                 {
-                    if (i >= lenth)
+                    if (i >= length)
                     {
                         return;
                     }
@@ -193,7 +193,7 @@ namespace DataManager
                 }
             }
         }
-        void Analysis_AlcoDual_pro(byte[] buf,int lenth)
+        void Analysis_AlcoDual_pro(byte[] buf,int length)
         {
             byte[] postfix = new byte[] { (byte)'$', (byte)';', (byte)10, (byte)13 } ;
 

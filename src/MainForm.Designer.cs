@@ -478,7 +478,7 @@ namespace DataManager
 			this.ToolStripMenuItemEnglish.Size = new System.Drawing.Size(155, 22);
 			this.ToolStripMenuItemEnglish.Tag = "en";
 			this.ToolStripMenuItemEnglish.Text = "English";
-			this.ToolStripMenuItemEnglish.Click += new System.EventHandler(this.ToolStripMenuItemLanguateChang_Click);
+			this.ToolStripMenuItemEnglish.Click += new System.EventHandler(this.ToolStripMenuItemLanguageChange_Click);
 			// 
 			// ToolStripMenuItemDeutsch
 			// 
@@ -486,7 +486,7 @@ namespace DataManager
 			this.ToolStripMenuItemDeutsch.Size = new System.Drawing.Size(155, 22);
 			this.ToolStripMenuItemDeutsch.Tag = "de";
 			this.ToolStripMenuItemDeutsch.Text = "Deutsch";
-			this.ToolStripMenuItemDeutsch.Click += new System.EventHandler(this.ToolStripMenuItemLanguateChang_Click);
+			this.ToolStripMenuItemDeutsch.Click += new System.EventHandler(this.ToolStripMenuItemLanguageChange_Click);
 			// 
 			// ToolStripMenuItemAbout
 			// 

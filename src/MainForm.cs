@@ -38,13 +38,13 @@ namespace DataManager
 
 		public static Hashtable hashTableLanguageInfo;
 
-		public static Hashtable hashTableLanguageToolStip ;
+		public static Hashtable hashTableLanguageToolStrip ;
 
 		public SerialClass serialClass;
 
 		public static FormMain formdata;
 
-		public static Graphics printGrapthics;
+		public static Graphics printGraphics;
 
 		private DeviceInfo deviceInfo;
 
@@ -97,7 +97,7 @@ namespace DataManager
 			FormMain.hashTableLanguageDefault = new Hashtable();
 			FormMain.hashTableLanguageUser = new Hashtable();
 			FormMain.hashTableLanguageInfo = new Hashtable();
-			FormMain.hashTableLanguageToolStip = new Hashtable();
+			FormMain.hashTableLanguageToolStrip = new Hashtable();
 			this.InitConfig();
 			this.comboBoxDefaultUnit.SelectedIndex = 1;
 			this.comboBoxDeviceSetKeyTone.SelectedIndex = 1;
@@ -105,7 +105,7 @@ namespace DataManager
 			this.comboBoxDeviceSetBrightness.SelectedIndex = 4;
 			this.listViewMain.VirtualMode = true;
 			this.listViewMain.RetrieveVirtualItem += ListViewMain_RetrieveVirtualItem;
-			this.UpDateListViewHeader();
+			this.UpdateListViewHeader();
 			if (this.software_type == 0)
 			{
 				this.tabControlService.TabPages.Remove(this.tabPageDefault);
@@ -114,8 +114,8 @@ namespace DataManager
 			this.ToolStripMenuItemTest.Visible = false;
 			ReceiveMsgHandlerBusInit();
 			this.groupBoxService.Visible = false;
-			this.ObjectAddEventEvent<TextBox>((sendor,e)=>{
-				var result = sendor as TextBox;
+			this.ObjectAddEvent<TextBox>((sender,e)=>{
+				var result = sender as TextBox;
 				if(!string.IsNullOrWhiteSpace(result.Text)){
 					result.BackColor = SystemColors.Window;
 				}
@@ -124,7 +124,7 @@ namespace DataManager
 											textBoxUserYellow1,textBoxUserGreen1});
 		}
 		
-		private void ObjectAddEventEvent<T>(EventHandler eh,string eventName,params T[] tbs){
+		private void ObjectAddEvent<T>(EventHandler eh,string eventName,params T[] tbs){
 			if(eh == null||string.IsNullOrWhiteSpace(eventName)){
 				return;
 			}
@@ -278,7 +278,7 @@ namespace DataManager
 			textBox.Text = num.ToString("f3");
 		}
 
-		private void UpDateListViewHeader()
+		private void UpdateListViewHeader()
 		{
 			this.deviceInfo.ListHeader.Clear();
 			this.deviceInfo.ListHeader.AddRange(new string[]
@@ -364,7 +364,7 @@ namespace DataManager
 			this.tabControlService.Enabled = false;
 			this.toolStripStatusLabelErrorStatus.Text = this.serialClass.ToString();
 			this.heartBeatEnable = false;
-			this.ProcessgressBarSetValue(true);
+			this.ProgressBarSetValue(true);
 		}
 
 		private void SerialPortAfterOpen()
@@ -380,7 +380,7 @@ namespace DataManager
 			this.heartBeatCounter = 0;
 		}
 
-		private void ToolStripMenuItemLanguateChang_Click(object sender, EventArgs e)
+		private void ToolStripMenuItemLanguageChange_Click(object sender, EventArgs e)
 		{
 			ToolStripMenuItem toolStripMenuItem = sender as ToolStripMenuItem;
 			if (toolStripMenuItem.Tag != null && !((string)toolStripMenuItem.Tag).Equals(FormMain.LanguageCode))
@@ -458,7 +458,7 @@ namespace DataManager
 				{
 					this.deviceInfo.DeviceType,
 					this.deviceInfo.SerialNo,
-					this.deviceInfo.FirewareRev,
+					this.deviceInfo.FirmwareRev,
 					this.deviceInfo.LastCalibration,
 					this.deviceInfo.Station,
 					this.deviceInfo.Location,
@@ -502,7 +502,7 @@ namespace DataManager
 				if (array2.Length >= 8)
 				{
 					this.deviceInfo.DeviceType = array2[0];
-					this.deviceInfo.FirewareRev = array2[2];
+					this.deviceInfo.FirmwareRev = array2[2];
 					this.deviceInfo.SerialNo = array2[1];
 					this.deviceInfo.LastCalibration = array2[3];
 					this.deviceInfo.Station = array2[4];
@@ -514,7 +514,7 @@ namespace DataManager
 					this.deviceInfo.ListAlcohol.Clear();
 					if (array3.Length != 0)
 					{
-						this.ProcessgressBarSetMax(array3.Length - 1);
+						this.ProgressBarSetMax(array3.Length - 1);
 						DisplayMessage(StrConstant.ReadingRecord);
 						Array.ForEach(array3, delegate(string str)
 						{
@@ -523,9 +523,9 @@ namespace DataManager
 							{
 								this.deviceInfo.ListAlcohol.Add(alcoholData);
 							}
-							this.ProcessgressBarSetValue(false);
+							this.ProgressBarSetValue(false);
 						});
-						this.ProcessgressBarSetValue(true);
+						this.ProgressBarSetValue(true);
 						DisplayMessage(StrConstant.ReadRecordFinish);
 						this.DisplayRecordsData();
 					}
@@ -607,7 +607,7 @@ namespace DataManager
 					if (s.Contains("$NUM:"))
 					{
 						string s2 = s.Substring(s.IndexOf(':') + 1);
-						ProcessgressBarSetMax(Convert.ToInt32(s2));
+						ProgressBarSetMax(Convert.ToInt32(s2));
 						DisplayMessage(StrConstant.ReadingRecord);
 					}
 					else if (s.Contains("RECORD:"))
@@ -618,12 +618,12 @@ namespace DataManager
 						{
 							deviceInfo.ListAlcohol.Add(alcoholData);
 						}
-						ProcessgressBarSetValue(false);
+						ProgressBarSetValue(false);
 					}
 					else if (s.Contains("$RECORD_NUM:"))
 					{
 						DisplayRecordsData();
-						ProcessgressBarSetValue(true);
+						ProgressBarSetValue(true);
 						DisplayMessage(StrConstant.ReadRecordFinish);
 						var key = $"{'A'}B";
 						((MsgHandlerBox)ReceiveMsgHandlerBus[key]).BaseTimerTimerStop();
@@ -657,14 +657,14 @@ namespace DataManager
 			}
 		}
 
-		private void ProcessgressBarSetMax(int max)
+		private void ProgressBarSetMax(int max)
 		{
 			this.BeginInvoke(new Action(()=>{
 				this.toolStripProgressBarMain.Maximum = max;
 			}));
 		}
 
-		private void ProcessgressBarSetValue(bool clear)
+		private void ProgressBarSetValue(bool clear)
 		{
 			this.BeginInvoke((Action)(()=>
 			{
@@ -680,7 +680,7 @@ namespace DataManager
 			}));
 		}
 
-		private void AsyncDispalyServiceData(string msg)
+		private void AsyncDisplayServiceData(string msg)
 		{
 			this.DisplayServiceMessage(msg);
 		}
@@ -689,7 +689,7 @@ namespace DataManager
 		{
 			if (p.Length < 14)
 			{
-				this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
 			else
 			{
@@ -705,11 +705,11 @@ namespace DataManager
 						p.Substring(12, 2)
 					});
 					this.DisplayServiceMessage(msg);
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadOK);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadOK);
 				}
 				catch
 				{
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 				}
 			}
 			this.buttonEnable(true);
@@ -751,7 +751,7 @@ namespace DataManager
 			});
 			if (array.Length < 16)
 			{
-				this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
 			else
 			{
@@ -765,7 +765,7 @@ namespace DataManager
 					this.deviceInfo.Unit = (string)this.comboBoxDefaultUnit.Items[Convert.ToInt32(array[5])];
 					this.deviceInfo.DeviceNum = array[6];
 					this.deviceInfo.TotalMeasurement = array[7];
-					this.deviceInfo.SersorNo = array[8];
+					this.deviceInfo.SensorNo = array[8];
 					this.deviceInfo.CalibrationError = array[9];
 					this.deviceInfo.BlowError = array[10];
 					this.deviceInfo.LedGreen = array[11];
@@ -774,11 +774,11 @@ namespace DataManager
 					this.deviceInfo.LastCalibrationTime = array[14];
 					this.deviceInfo.CalibrationValue = array[15];
 					DateTime.Parse(string.Format("{0} {1}", this.deviceInfo.LastCalibration, this.deviceInfo.LastCalibrationTime));
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadOK);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadOK);
 				}
 				catch
 				{
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 					return false;
 				}
 				PrintService printService = new PrintService();
@@ -831,7 +831,7 @@ namespace DataManager
 			});
 			if (array.Length < 7)
 			{
-				this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
 			else
 			{
@@ -848,12 +848,12 @@ namespace DataManager
 					this.deviceInfo.LedGreen = this.textBoxUserGreen1.Text;
 					this.deviceInfo.LedYellow = this.textBoxUserYellow1.Text;
 					this.deviceInfo.LedRed = 9.ToString();
-					this.deviceInfo.SersorNo = this.textBoxUserSensorSn.Text;
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadOK);
+					this.deviceInfo.SensorNo = this.textBoxUserSensorSn.Text;
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadOK);
 				}
 				catch
 				{
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 				}
 			}
 			return false;
@@ -894,7 +894,7 @@ namespace DataManager
 			});
 			if (array.Length < 11)
 			{
-				this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
 			else
 			{
@@ -919,11 +919,11 @@ namespace DataManager
 					this.deviceInfo.Unit = (string)this.comboBoxDefaultUnit.SelectedItem;
 					this.deviceInfo.CalibrationError = this.labelStatusCalibrationErrorValue.Text;
 					this.deviceInfo.BlowError = this.labelStatusBlowErrorValue.Text;
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadOK);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadOK);
 				}
 				catch
 				{
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 				}
 			}
 			return false;
@@ -945,7 +945,7 @@ namespace DataManager
 			});
 			if (array.Length < 9)
 			{
-				this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
 			else
 			{
@@ -975,11 +975,11 @@ namespace DataManager
 					this.labelDeviceSetCalibrationDateValue.Text = array[6];
 					this.labelDeviceSetNextCalibrationDateValue.Text = Convert.ToDateTime(array[6]).AddDays(Convert.ToInt32(array[7])).ToString("yyyy-MM-dd HH:mm:ss");
 					this.labelDeviceSetMemoryStatusValue.Text = array[8];
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadOK);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadOK);
 				}
 				catch
 				{
-					this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+					this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 				}
 			}
 			return false;
@@ -1071,7 +1071,7 @@ namespace DataManager
 		    }
 			this.readAllCounter = 0;
 			this.buttonEnable(true);
-			this.ProcessgressBarSetValue(true);
+			this.ProgressBarSetValue(true);
 			this.DisplayRecordsData();
 			ReceiveOverTimeGeneral(sender);
 		}
@@ -1086,7 +1086,7 @@ namespace DataManager
 			if (array.Length < 8)
 			{
 				text = StrConstant.SerialPortReadError;
-				this.AsyncDispalyServiceData(text);
+				this.AsyncDisplayServiceData(text);
 				this.buttonEnable(true);
 				return false;
 			}
@@ -1094,7 +1094,7 @@ namespace DataManager
 			{
 				this.deviceInfo.DeviceType = array[0];
 				this.deviceInfo.SerialNo = array[1];
-				this.deviceInfo.FirewareRev = array[2];
+				this.deviceInfo.FirmwareRev = array[2];
 				this.deviceInfo.LastCalibration = array[3];
 				this.deviceInfo.Station = array[4];
 				this.deviceInfo.Location = array[5];
@@ -1104,11 +1104,11 @@ namespace DataManager
 			}
 			catch
 			{
-				this.AsyncDispalyServiceData(StrConstant.SerialPortReadError);
+				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 				this.buttonEnable(true);
 				return false;
 			}
-			this.AsyncDispalyServiceData(text);
+			this.AsyncDisplayServiceData(text);
 			bool sent;
 			if (this.printFlag)
 			{
@@ -1371,7 +1371,7 @@ namespace DataManager
 			dictionary.Add("PanelPrintAll", PrintRecordAll.hashTableLanguage);
 			dictionary.Add("printService", PrintService.hashTableLanguage);
 			dictionary.Add("menuStripMain", FormMain.hashTableLanguageMenu);
-			dictionary.Add("toolStrip", FormMain.hashTableLanguageToolStip);
+			dictionary.Add("toolStrip", FormMain.hashTableLanguageToolStrip);
 			dictionary.Add("groupBoxLift", FormMain.hashTableLanguageGroupboxLift);
 			dictionary.Add("TabControlGeneral", FormMain.hashTableLanguageDeviceSet);
 			dictionary.Add("TabControlDefault", FormMain.hashTableLanguageDefault);
@@ -1387,8 +1387,8 @@ namespace DataManager
 			this.GeneralControlLanguageChange(this.tabPageDefault, FormMain.hashTableLanguageDefault);
 			this.GeneralControlLanguageChange(this.tabPageUser, FormMain.hashTableLanguageUser);
 			this.GeneralControlLanguageChange(typeof(StrConstant).GetFields(), FormMain.hashTableLanguageInfo);
-			this.GeneralControlLanguageChange(this.toolStripMain, FormMain.hashTableLanguageToolStip);
-			this.InforLanguageChange();
+			this.GeneralControlLanguageChange(this.toolStripMain, FormMain.hashTableLanguageToolStrip);
+			this.InfoLanguageChange();
 			this.MenuStripLanguageChange(this.menuStripMain);
 			AlcoholData.AlcoholMeasureMode[0] = StrConstant.PassiveMode;
 			AlcoholData.AlcoholMeasureMode[1] = StrConstant.ActiveMode;
@@ -1396,7 +1396,7 @@ namespace DataManager
 			AlcoholData.AlcoholUnitString[0][1] = StrConstant.PassiveAlcohol;
 		}
 
-		private void InforLanguageChange()
+		private void InfoLanguageChange()
 		{
 			if (this.serialClass != null)
 			{
@@ -1404,7 +1404,7 @@ namespace DataManager
 			}
 			this.toolStripButtonConnect.Text = (this.toolStripButtonConnect.BackColor == Color.FromName("Red") ? StrConstant.strConstentButtonConnect : StrConstant.strConstentButtonDisconnect);
 			this.Text = StrConstant.strConstentDataManager;
-			this.UpDateListViewHeader();
+			this.UpdateListViewHeader();
 			if (this.deviceInfo != null && this.deviceInfo.ListAlcohol.Count > 0)
 			{
 				this.DisplayRecordsData();

@@ -23,10 +23,10 @@ namespace DataManager
             ControlsLanguageInit();
             //打印数据准备
             listViewMeasurementResult.VirtualMode = true;
-            listViewMeasurementResult.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(ListViewMain_RetrieveVirtualItem);
+            listViewMeasurementResult.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(ListViewMeasurementResult_RetrieveVirtualItem);
         }
        
-        private void ListViewMain_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
+        private void ListViewMeasurementResult_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
         {
             if (items!=null)
             {
@@ -35,7 +35,7 @@ namespace DataManager
         }
         private void panelMain_Paint(object sender, PaintEventArgs e)
         {
-            FormMain.printGrapthics = e.Graphics;
+            FormMain.printGraphics = e.Graphics;
         }
         //使用disk数据加载加载打印数据
         internal bool InitData(DeviceInfo deviceInfo)
@@ -49,7 +49,7 @@ namespace DataManager
                 }
             }
             textBoxDeviceType.Text = deviceInfo.DeviceType;
-            textBoxFiremWareRev.Text = deviceInfo.FirewareRev;
+            textBoxFirmwareRev.Text = deviceInfo.FirmwareRev;
             textBoxSerialNo.Text = deviceInfo.SerialNo;
             textBoxLastCalibration.Text = deviceInfo.LastCalibration;
 
@@ -81,7 +81,7 @@ namespace DataManager
             using SolidBrush sbDar = new SolidBrush(Color.DarkGray);
             using Pen p = new Pen(sbBlack, 0.3F);
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
-            if (printOtherFalg)
+            if (printOtherFlag)
             {
                 foreach (Control c in PanelPrintMain.Controls)
                 {
@@ -103,14 +103,14 @@ namespace DataManager
             }
             Console.WriteLine(printIndex);
             //绘制ListView
-            printOtherFalg = false;
+            printOtherFlag = false;
             //绘制数据表格
             printListView(listViewMeasurementResult, e);
         }
         public void printDocument_BeginPrint(object sender, PrintEventArgs e)
         {
         }
-        private bool printOtherFalg = true;
+        private bool printOtherFlag = true;
         private void printListView(Control c, PrintPageEventArgs e)
         {
             double multipleX = 3.6095;
@@ -256,7 +256,7 @@ namespace DataManager
         private void InitializeComponent()
         {
             this.PanelPrintMain = new System.Windows.Forms.Panel();
-            this.textBoxFiremWareRev = new System.Windows.Forms.TextBox();
+            this.textBoxFirmwareRev = new System.Windows.Forms.TextBox();
             this.textBoxLastCalibration = new System.Windows.Forms.TextBox();
             this.textBoxPrintSignature = new System.Windows.Forms.TextBox();
             this.labelPrintSignature = new System.Windows.Forms.Label();
@@ -296,7 +296,7 @@ namespace DataManager
             // 
             this.PanelPrintMain.AutoScroll = true;
             this.PanelPrintMain.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.PanelPrintMain.Controls.Add(this.textBoxFiremWareRev);
+            this.PanelPrintMain.Controls.Add(this.textBoxFirmwareRev);
             this.PanelPrintMain.Controls.Add(this.textBoxLastCalibration);
             this.PanelPrintMain.Controls.Add(this.textBoxPrintSignature);
             this.PanelPrintMain.Controls.Add(this.labelPrintSignature);
@@ -329,17 +329,17 @@ namespace DataManager
             this.PanelPrintMain.TabIndex = 0;
             this.PanelPrintMain.Paint += new System.Windows.Forms.PaintEventHandler(this.panelMain_Paint);
             // 
-            // textBoxFiremWareRev
+            // textBoxFirmwareRev
             // 
-            this.textBoxFiremWareRev.BackColor = System.Drawing.SystemColors.Control;
-            this.textBoxFiremWareRev.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.textBoxFiremWareRev.Location = new System.Drawing.Point(187, 168);
-            this.textBoxFiremWareRev.Margin = new System.Windows.Forms.Padding(0);
-            this.textBoxFiremWareRev.Multiline = true;
-            this.textBoxFiremWareRev.Name = "textBoxFiremWareRev";
-            this.textBoxFiremWareRev.Size = new System.Drawing.Size(140, 21);
-            this.textBoxFiremWareRev.TabIndex = 7;
-            this.textBoxFiremWareRev.Tag = "Firmware Rev.";
+            this.textBoxFirmwareRev.BackColor = System.Drawing.SystemColors.Control;
+            this.textBoxFirmwareRev.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBoxFirmwareRev.Location = new System.Drawing.Point(187, 168);
+            this.textBoxFirmwareRev.Margin = new System.Windows.Forms.Padding(0);
+            this.textBoxFirmwareRev.Multiline = true;
+            this.textBoxFirmwareRev.Name = "textBoxFirmwareRev";
+            this.textBoxFirmwareRev.Size = new System.Drawing.Size(140, 21);
+            this.textBoxFirmwareRev.TabIndex = 7;
+            this.textBoxFirmwareRev.Tag = "Firmware Rev.";
             // 
             // textBoxLastCalibration
             // 
@@ -675,7 +675,7 @@ namespace DataManager
         private System.Windows.Forms.Label labelPrintLastCalibration;
         private System.Windows.Forms.TextBox textBoxLastCalibration;
         private System.Windows.Forms.Label labelPrintFirmwareRev;
-        private System.Windows.Forms.TextBox textBoxFiremWareRev;
+        private System.Windows.Forms.TextBox textBoxFirmwareRev;
         private System.Windows.Forms.TextBox textBoxFurtherData;
         private System.Windows.Forms.Label labelPrintFurtherData;
         private System.Windows.Forms.TextBox textBoxLocation;

@@ -26,7 +26,7 @@ namespace DataManager
         private void InitializeComponent()
         {
             this.PanelPrintMain = new Panel();
-            this.textBoxFiremWareRev = new TextBox();
+            this.textBoxFirmwareRev = new TextBox();
             this.textBoxLastCalibration = new TextBox();
             this.textBoxPrintSignature = new TextBox();
             this.labelPrintSignature = new Label();
@@ -69,7 +69,7 @@ namespace DataManager
             // 
             this.PanelPrintMain.AutoScroll = true;
             this.PanelPrintMain.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.PanelPrintMain.Controls.Add(this.textBoxFiremWareRev);
+            this.PanelPrintMain.Controls.Add(this.textBoxFirmwareRev);
             this.PanelPrintMain.Controls.Add(this.textBoxLastCalibration);
             this.PanelPrintMain.Controls.Add(this.textBoxPrintSignature);
             this.PanelPrintMain.Controls.Add(this.labelPrintSignature);
@@ -106,17 +106,17 @@ namespace DataManager
             this.PanelPrintMain.TabIndex = 0;
             this.PanelPrintMain.Paint += new PaintEventHandler(this.panelMain_Paint);
             // 
-            // textBoxFiremWareRev
+            // textBoxFirmwareRev
             // 
-            this.textBoxFiremWareRev.BackColor = System.Drawing.SystemColors.Control;
-            this.textBoxFiremWareRev.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.textBoxFiremWareRev.Location = new System.Drawing.Point(192, 168);
-            this.textBoxFiremWareRev.Margin = new Padding(0);
-            this.textBoxFiremWareRev.Multiline = true;
-            this.textBoxFiremWareRev.Name = "textBoxFiremWareRev";
-            this.textBoxFiremWareRev.Size = new System.Drawing.Size(140, 21);
-            this.textBoxFiremWareRev.TabIndex = 7;
-            this.textBoxFiremWareRev.Tag = "Firmware Rev.";
+            this.textBoxFirmwareRev.BackColor = System.Drawing.SystemColors.Control;
+            this.textBoxFirmwareRev.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBoxFirmwareRev.Location = new System.Drawing.Point(192, 168);
+            this.textBoxFirmwareRev.Margin = new Padding(0);
+            this.textBoxFirmwareRev.Multiline = true;
+            this.textBoxFirmwareRev.Name = "textBoxFirmwareRev";
+            this.textBoxFirmwareRev.Size = new System.Drawing.Size(140, 21);
+            this.textBoxFirmwareRev.TabIndex = 7;
+            this.textBoxFirmwareRev.Tag = "Firmware Rev.";
             // 
             // textBoxLastCalibration
             // 
@@ -488,7 +488,7 @@ namespace DataManager
         private Label labelPrintLastCalibration;
         private TextBox textBoxLastCalibration;
         private Label labelPrintFirmwareRev;
-        private TextBox textBoxFiremWareRev;
+        private TextBox textBoxFirmwareRev;
         private TextBox textBoxTestLocation;
         private Label labelPrintTestLocation;
         private TextBox textBoxFurtherData;

@@ -16,10 +16,10 @@ namespace DataManager
             ControlsLanguageInit();
             printPage = printDocument_PrintPage;
             listViewMeasurementResult.VirtualMode = true;
-            listViewMeasurementResult.RetrieveVirtualItem += ListViewMain_RetrieveVirtualItem;
+            listViewMeasurementResult.RetrieveVirtualItem += ListViewMeasurementResult_RetrieveVirtualItem;
         }
 
-        private void ListViewMain_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
+        private void ListViewMeasurementResult_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
         {
             if (items != null)
                 e.Item = items[e.ItemIndex];
@@ -32,7 +32,7 @@ namespace DataManager
 
         private void panelMain_Paint(object sender, PaintEventArgs e)
         {
-            FormMain.printGrapthics = e.Graphics;
+            FormMain.printGraphics = e.Graphics;
         }
 
         internal bool InitData(DeviceInfo deviceInfo)
@@ -47,7 +47,7 @@ namespace DataManager
             }
 
             textBoxDeviceType.Text = deviceInfo.DeviceType;
-            textBoxFiremWareRev.Text = deviceInfo.FirewareRev;
+            textBoxFirmwareRev.Text = deviceInfo.FirmwareRev;
             textBoxSerialNo.Text = deviceInfo.SerialNo;
             textBoxLastCalibration.Text = deviceInfo.LastCalibration;
             List<AlcoholData> listAlcoholData = deviceInfo.ListAlcohol;

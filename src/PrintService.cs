@@ -25,7 +25,7 @@ namespace DataManager
         private void panelMain_Paint(object sender, PaintEventArgs e)
         {
             /* 获取Graphics对象 */
-            FormMain.printGrapthics = e.Graphics;
+            FormMain.printGraphics = e.Graphics;
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace DataManager
             textBoxPrintServiceLedYellow.Text = deviceInfo.LedYellow;
             textBoxPrintServiceModelSN.Text = deviceInfo.DeviceNum;
             textBoxPrintServiceNextCalibration.Text = deviceInfo.NextCalibration;
-            textBoxPrintServiceSensorSN.Text = deviceInfo.SersorNo;
+            textBoxPrintServiceSensorSN.Text = deviceInfo.SensorNo;
             textBoxPrintServiceUnit.Text = deviceInfo.Unit;
             if (deviceInfo.ListAlcohol.Count > 0)
             {
@@ -177,10 +177,10 @@ namespace DataManager
                             foreach (ListViewItem.ListViewSubItem si in item.SubItems)
                             {
 
-                                SizeF tSzie = g.MeasureString(si.Text, c.Font);
+                                SizeF textSize = g.MeasureString(si.Text, c.Font);
 
                                 e.Graphics.DrawString(si.Text, c.Font, brush,
-                                    (float)((l.Location.X + txtLocation_X + (l.Columns[i].Width - tSzie.Width) / 2 /* 横向居中 */) / xinch), (float)((l.Location.Y + height + titleHeight + (l.Items[0].Bounds.Height - c.Font.Height) / 2) / yinch));
+                                    (float)((l.Location.X + txtLocation_X + (l.Columns[i].Width - textSize.Width) / 2 /* 横向居中 */) / xinch), (float)((l.Location.Y + height + titleHeight + (l.Items[0].Bounds.Height - c.Font.Height) / 2) / yinch));
                                 txtLocation_X += l.Columns[i].Width;
                                 i++;
                             }
@@ -192,10 +192,10 @@ namespace DataManager
 
                         foreach (ColumnHeader ch in l.Columns)
                         {
-                            SizeF tSzie = g.MeasureString(ch.Text, c.Font);
+                            SizeF textSize = g.MeasureString(ch.Text, c.Font);
 
                             e.Graphics.DrawString(ch.Text, c.Font, brush,
-                               (float)(((l.Location.X) + subItemLocation_head_x + (ch.Width - tSzie.Width) / 2 /* 横向居中 */) / xinch),
+                               (float)(((l.Location.X) + subItemLocation_head_x + (ch.Width - textSize.Width) / 2 /* 横向居中 */) / xinch),
                                (float)((l.Location.Y + titleHeight + (l.Items[0].Bounds.Height - c.Font.Height) / 2) / yinch));
 
                             //单元格

@@ -22,11 +22,11 @@ namespace DataManager.Tests
 		public void DeutschTurnsTheTextsGermanAndIsSaved()
 		{
 			var form = Ui.Start();
-			Ui.Click(form, "ToolStripMenuItemLanguateChang_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemDeutsch"));
+			Ui.Click(form, "ToolStripMenuItemLanguageChange_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemDeutsch"));
 			Assert.Equal(Ui.Text("groupBoxLift", "buttonAllRecord", "de"), Ui.Get<Button>(form, "buttonAllRecord").Text);
 			Assert.Equal(Ui.Text("menuStripMain", "ToolStripMenuItemFile", "de"), Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemFile").Text);
 			Assert.Equal("de", Settings.Default.Language);
-			Ui.Click(form, "ToolStripMenuItemLanguateChang_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemEnglish"));
+			Ui.Click(form, "ToolStripMenuItemLanguageChange_Click", Ui.Get<ToolStripMenuItem>(form, "ToolStripMenuItemEnglish"));
 			Assert.Equal("en", Settings.Default.Language);
 		}
 
