@@ -307,19 +307,19 @@ namespace DataManager
 		
 		private void ReceiveMsgHandlerBusInit(){
 			ReceiveMsgHandlerBus = new Hashtable();
-			ReceiveMsgHandlerBus.Add($"{'A'}{'A'}",MsgHandlerBox(R_RecordReadOne,R_RecordReadOneOverTime));
-			ReceiveMsgHandlerBus.Add($"{'A'}{'D'}",MsgHandlerBox(R_RecordDeleteAll,R_RecordDeleteAllOverTime));
-			ReceiveMsgHandlerBus.Add($"{'B'}{'A'}",MsgHandlerBox(R_DateTimeRead,R_DateTimeReadOverTime));
-			ReceiveMsgHandlerBus.Add($"{'B'}{'B'}",MsgHandlerBox(R_DateTimeWrite,R_DateTimeWriteOverTime));
-			ReceiveMsgHandlerBus.Add($"{'C'}{'A'}",MsgHandlerBox(R_GeneralRead,R_GeneralReadOverTime));
-			ReceiveMsgHandlerBus.Add($"{'C'}{'B'}",MsgHandlerBox(R_GeneralWrite,R_GeneralWriteOverTime));
-			ReceiveMsgHandlerBus.Add($"{'D'}{'A'}",MsgHandlerBox(R_ServiceDefaultSetRead,R_ServiceDefaultSetReadOverTime));
-			ReceiveMsgHandlerBus.Add($"{'D'}{'B'}",MsgHandlerBox(R_ServiceDefaultSetWrite,R_ServiceDefaultSetWriteOverTime));
-			ReceiveMsgHandlerBus.Add($"{'F'}{'A'}",MsgHandlerBox(R_ServiceUserRead,R_ServiceUserReadOverTime));
-			ReceiveMsgHandlerBus.Add($"{'F'}{'B'}",MsgHandlerBox(R_ServiceUserWrite,R_ServiceUserWriteOverTime));
-			ReceiveMsgHandlerBus.Add($"{'E'}{'A'}",MsgHandlerBox(R_ServiceReportDataRead,R_ServiceReportDataReadOverTime));
-			ReceiveMsgHandlerBus.Add($"{'A'}{'B'}",MsgHandlerBox(R_RecordReadAll,R_RecordReadAllOverTime));
-			ReceiveMsgHandlerBus.Add($"{'H'}{'A'}",MsgHandlerBox(R_RecordPrintRecordRead,R_RecordPrintRecordReadOverTime));
+			ReceiveMsgHandlerBus.Add("AA",MsgHandlerBox(R_RecordReadOne,R_RecordReadOneOverTime));
+			ReceiveMsgHandlerBus.Add("AD",MsgHandlerBox(R_RecordDeleteAll,R_RecordDeleteAllOverTime));
+			ReceiveMsgHandlerBus.Add("BA",MsgHandlerBox(R_DateTimeRead,R_DateTimeReadOverTime));
+			ReceiveMsgHandlerBus.Add("BB",MsgHandlerBox(R_DateTimeWrite,R_DateTimeWriteOverTime));
+			ReceiveMsgHandlerBus.Add("CA",MsgHandlerBox(R_GeneralRead,R_GeneralReadOverTime));
+			ReceiveMsgHandlerBus.Add("CB",MsgHandlerBox(R_GeneralWrite,R_GeneralWriteOverTime));
+			ReceiveMsgHandlerBus.Add("DA",MsgHandlerBox(R_ServiceDefaultSetRead,R_ServiceDefaultSetReadOverTime));
+			ReceiveMsgHandlerBus.Add("DB",MsgHandlerBox(R_ServiceDefaultSetWrite,R_ServiceDefaultSetWriteOverTime));
+			ReceiveMsgHandlerBus.Add("FA",MsgHandlerBox(R_ServiceUserRead,R_ServiceUserReadOverTime));
+			ReceiveMsgHandlerBus.Add("FB",MsgHandlerBox(R_ServiceUserWrite,R_ServiceUserWriteOverTime));
+			ReceiveMsgHandlerBus.Add("EA",MsgHandlerBox(R_ServiceReportDataRead,R_ServiceReportDataReadOverTime));
+			ReceiveMsgHandlerBus.Add("AB",MsgHandlerBox(R_RecordReadAll,R_RecordReadAllOverTime));
+			ReceiveMsgHandlerBus.Add("HA",MsgHandlerBox(R_RecordPrintRecordRead,R_RecordPrintRecordReadOverTime));
 		}
 
 		private void timerTime_Tick(object sender, EventArgs e)
@@ -598,11 +598,10 @@ namespace DataManager
 
 		private void ParseMessage(string st)
 		{
-			(from s in st.Split(new string[]
+			st.Split(new string[]
 			{
 				"\r"
-			}, StringSplitOptions.RemoveEmptyEntries)
-				select s).ToList().ForEach(delegate (string s)
+			}, StringSplitOptions.RemoveEmptyEntries).ToList().ForEach(delegate (string s)
 				{
 					if (s.Contains("$NUM:"))
 					{
@@ -625,8 +624,7 @@ namespace DataManager
 						DisplayRecordsData();
 						ProgressBarSetValue(true);
 						DisplayMessage(StrConstant.ReadRecordFinish);
-						var key = $"{'A'}B";
-						((MsgHandlerBox)ReceiveMsgHandlerBus[key]).BaseTimerTimerStop();
+						((MsgHandlerBox)ReceiveMsgHandlerBus["AB"]).BaseTimerTimerStop();
 						this.buttonEnable(true);
 						tempRecord = "";
 					}
@@ -1113,9 +1111,7 @@ namespace DataManager
 			if (this.printFlag)
 			{
 				string data = StrConstant.SendDataBuilder(new char[]{'A','A'}, null);
-				char flag = 'A';
-				string flag2 = $"{flag}{'A'}";
-				sent = this.SerialPort_dataSend(null, new SerialProtSendArg(data, flag2, 2000, null));
+				sent = this.SerialPort_dataSend(null, new SerialProtSendArg(data, "AA", 2000, null));
 			}
 			else
 			{
@@ -1123,9 +1119,7 @@ namespace DataManager
 				this.readAllCounter = 0;
 				this.deviceInfo.ListAlcohol.Clear();
 				string data2 = "$READ_RECORD;";
-				char flag = 'A';
-				string flag3 = $"{flag}{'B'}";
-				sent = this.SerialPort_dataSend(null, new SerialProtSendArg(data2, flag3, 5000, null));
+				sent = this.SerialPort_dataSend(null, new SerialProtSendArg(data2, "AB", 5000, null));
 			}
 			if (!sent)
 			{
@@ -1266,7 +1260,7 @@ namespace DataManager
 		private void buttonQuantityRecords_Click(object sender, EventArgs e)
 		{
 			string data = StrConstant.SendDataBuilder(new char[]{'A','B'}, null);
-			string flag = $"{'A'}{'H'}";
+			string flag = "AH";
 			SerialPort_dataSend(null, new SerialProtSendArg(data, flag, 2000,sender));
 		}
 
@@ -1274,7 +1268,7 @@ namespace DataManager
 		{
 			this.deviceInfo.Clear();
 			string data = StrConstant.SendDataBuilder(new char[]{'H','A'}, null);
-			string flag = $"{'H'}{'A'}";
+			string flag = "HA";
 			this.SerialPort_dataSend(null, new SerialProtSendArg(data, flag, 3000, sender));
 			this.printFlag = true;
 		}
@@ -1283,7 +1277,7 @@ namespace DataManager
 		{
 			this.deviceInfo.Clear();
 			string data = StrConstant.SendDataBuilder(new char[]{'H','A'}, null);
-			string flag = $"{'H'}{'A'}";
+			string flag = "HA";
 			this.SerialPort_dataSend(null, new SerialProtSendArg(data, flag, 3000, sender));
 			this.printFlag = false;
 		}
@@ -1301,7 +1295,7 @@ namespace DataManager
 			{
 				
 				string data = StrConstant.SendDataBuilder(new char[]{'B','B'},DateTime.Now.ToString("yy,MM,dd,HH,mm,ss"));
-				string flag = $"{'B'}{'B'}";
+				string flag = "BB";
 				SerialPort_dataSend(null, new SerialProtSendArg(data, flag, 2000,sender));
 			}
 		}
@@ -1414,9 +1408,8 @@ namespace DataManager
 		private void GetLanguage(Hashtable hash, XmlNode xmlnode)
 		{
 			hash.Clear();
-			foreach (object obj in xmlnode.ChildNodes)
+			foreach (XmlNode xmlNode in xmlnode.ChildNodes)
 			{
-				XmlNode xmlNode = (XmlNode)obj;
 				hash.Add(xmlNode.Attributes["key"].Value, xmlNode.Attributes[FormMain.LanguageCode].Value);
 			}
 		}
@@ -1436,49 +1429,39 @@ namespace DataManager
 			}
 			if (control.GetType() == typeof(ToolStrip))
 			{
-				IEnumerator enumerator2 = ((ToolStrip)control).Items.GetEnumerator();
+				foreach (ToolStripItem toolStripItem in ((ToolStrip)control).Items)
 				{
-					while (enumerator2.MoveNext())
+					if (hash.ContainsKey(toolStripItem.Name))
 					{
-						object obj2 = enumerator2.Current;
-						ToolStripItem toolStripItem = (ToolStripItem)obj2;
-						if (hash.ContainsKey(toolStripItem.Name))
-						{
-							toolStripItem.Text = (hash[toolStripItem.Name] as string);
-						}
+						toolStripItem.Text = hash[toolStripItem.Name] as string;
 					}
-					return;
 				}
+				return;
 			}
-			Control control2 = control as Control;
-			if (hash.ContainsKey(control2.Name))
+			Control parent = control as Control;
+			if (hash.ContainsKey(parent.Name))
 			{
-				control2.Text = (string)hash[control2.Name];
+				parent.Text = (string)hash[parent.Name];
 			}
-			IEnumerator enumerator3 = control2.Controls.GetEnumerator();
+			foreach (Control child in parent.Controls)
 			{
-				while (enumerator3.MoveNext())
+				if (child.Controls.Count > 0)
 				{
-					object obj3 = enumerator3.Current;
-					Control control3 = (Control)obj3;
-					if (control3.Controls.Count > 0)
+					this.GeneralControlLanguageChange(child, hash);
+				}
+				else if (hash.ContainsKey(child.Name))
+				{
+					if (child.GetType() == typeof(Label) || child.GetType() == typeof(Button) || child.GetType() == typeof(CheckBox))
 					{
-						this.GeneralControlLanguageChange(control3, hash);
+						child.Text = (string)hash[child.Name];
 					}
-					else if (hash.ContainsKey(control3.Name))
+					else if (child.GetType() == typeof(ComboBox))
 					{
-						if (control3.GetType() == typeof(Label) || control3.GetType() == typeof(Button) || control3.GetType() == typeof(CheckBox))
-						{
-							control3.Text = (string)hash[control3.Name];
-						}
-						else if (control3.GetType() == typeof(ComboBox))
-						{
-							ComboBox comboBox = (ComboBox)control3;
-							comboBox.Items.Clear();
-							comboBox.Items.AddRange( ((string)hash[control3.Name]).Split(new string[] { @"\n" }, StringSplitOptions.None));
+						ComboBox comboBox = (ComboBox)child;
+						comboBox.Items.Clear();
+						comboBox.Items.AddRange( ((string)hash[child.Name]).Split(new string[] { @"\n" }, StringSplitOptions.None));
 
-							comboBox.SelectedIndex = 0;
-						}
+						comboBox.SelectedIndex = 0;
 					}
 				}
 			}
@@ -1486,9 +1469,8 @@ namespace DataManager
 
 		private void MenuStripLanguageChange(MenuStrip ms)
 		{
-			foreach (object obj in ms.Items)
+			foreach (ToolStripItem toolStripItem in ms.Items)
 			{
-				ToolStripItem toolStripItem = (ToolStripItem)obj;
 				if (FormMain.hashTableLanguageMenu.ContainsKey(toolStripItem.Name))
 				{
 					toolStripItem.Text = (string)FormMain.hashTableLanguageMenu[toolStripItem.Name];
@@ -1499,23 +1481,18 @@ namespace DataManager
 
 		private void MenuStripSubLanguageChange(ToolStripMenuItem item)
 		{
-			IEnumerator enumerator = item.DropDownItems.GetEnumerator();
+			foreach (ToolStripItem toolStripItem in item.DropDownItems)
 			{
-				while (enumerator.MoveNext())
+				if (toolStripItem.GetType() != typeof(ToolStripSeparator))
 				{
-					object obj = enumerator.Current;
-					ToolStripItem toolStripItem = (ToolStripItem)obj;
-					if (!(toolStripItem.GetType() == typeof(ToolStripSeparator)))
+					ToolStripMenuItem toolStripMenuItem = toolStripItem as ToolStripMenuItem;
+					if (FormMain.hashTableLanguageMenu.ContainsKey(toolStripMenuItem.Name))
 					{
-						ToolStripMenuItem toolStripMenuItem = toolStripItem as ToolStripMenuItem;
-						if (FormMain.hashTableLanguageMenu.ContainsKey(toolStripMenuItem.Name))
-						{
-							toolStripMenuItem.Text = (string)FormMain.hashTableLanguageMenu[toolStripMenuItem.Name];
-						}
-						if (toolStripMenuItem.DropDownItems.Count > 0)
-						{
-							this.MenuStripSubLanguageChange(toolStripMenuItem);
-						}
+						toolStripMenuItem.Text = (string)FormMain.hashTableLanguageMenu[toolStripMenuItem.Name];
+					}
+					if (toolStripMenuItem.DropDownItems.Count > 0)
+					{
+						this.MenuStripSubLanguageChange(toolStripMenuItem);
 					}
 				}
 			}
@@ -1622,11 +1599,11 @@ namespace DataManager
 			                                   textBoxDefaultServiceInterval.Text,
 			                                   textBoxDefaultPassword.Text,
 			                                   textBoxDefaultFactoryPassword.Text,
-			                                   Convert.ToString ( 0),
-			                                   Convert.ToString ( 0),
-			                                   Convert.ToString ( 0),
-			                                   Convert.ToString ( 0),
-			                                   Convert.ToString ( 0));
+			                                   "0",
+			                                   "0",
+			                                   "0",
+			                                   "0",
+			                                   "0");
 			string flag = StrConstant.SendDataCommandBuilder(new char[]{'D','B'});
 			SerialPort_dataSend(null, new SerialProtSendArg(data, flag, 2000,sender));
 		}
@@ -1639,7 +1616,7 @@ namespace DataManager
 				textBox.Text = "0";
 			}
 			int num = Convert.ToInt32(textBox.Text, 16);
-			if (num < Convert.ToInt32("FF", 16) && num >= 0)
+			if (num < 0xFF && num >= 0)
 			{
 				textBox.Text = (num + 1).ToString("X2");
 			}
@@ -1653,7 +1630,7 @@ namespace DataManager
 				textBox.Text = "0";
 			}
 			int num = Convert.ToInt32(textBox.Text, 16);
-			if (num <= Convert.ToInt32("FF", 16) && num > 0)
+			if (num <= 0xFF && num > 0)
 			{
 				textBox.Text = (num - 1).ToString("X2");
 			}
@@ -1674,7 +1651,6 @@ namespace DataManager
 
 		private void textBoxDefaultDigitalLimit_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			TextBox textBox = (TextBox)sender;
 			if (e.KeyChar != '\b' && (e.KeyChar < '0' || e.KeyChar > '9'))
 			{
 				e.Handled = true;
@@ -1692,7 +1668,6 @@ namespace DataManager
 
 		private void textBoxUserStartLogoSensorNO_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			TextBox textBox = (TextBox)sender;
 			if (e.KeyChar != '\b' && (e.KeyChar < ' ' || e.KeyChar > '\u007f'))
 			{
 				e.Handled = true;
