@@ -154,12 +154,12 @@ namespace DataManager
 			this.textBoxDefaultFactoryPassword.KeyPress += this.textBoxDefaultDigitalLimit_KeyPress;
 			this.textBoxDefaultServiceInterval.KeyPress += this.textBoxDefaultServiceInterval_KeyPress;
 			
-			string text = Path.Combine(Config.StartPath, "Resources", "MainImage_165x143.jpg");
-			string text2 = Path.Combine(Config.StartPath, "Resources", "Print_79x67.jpg");
+			string mainImagePath = Path.Combine(Config.StartPath, "Resources", "MainImage_165x143.jpg");
+			string printImagePath = Path.Combine(Config.StartPath, "Resources", "Print_79x67.jpg");
 			try
 			{
-				Config.MainImage = Image.FromFile(text);
-				Config.PrintImage = Image.FromFile(text2);
+				Config.MainImage = Image.FromFile(mainImagePath);
+				Config.PrintImage = Image.FromFile(printImagePath);
 			}
 			catch
 			{
@@ -179,18 +179,18 @@ namespace DataManager
 		private void TextBoxUser_MouseWheel(object sender, MouseEventArgs e)
 		{
 			TextBox textBox = sender as TextBox;
-			double num;
-			if (!double.TryParse(textBox.Text, out num))
+			double value;
+			if (!double.TryParse(textBox.Text, out value))
 			{
 				return;
 			}
-			double num2;
-			if (!double.TryParse(this.textBoxUserGreen1.Text, out num2))
+			double green;
+			if (!double.TryParse(this.textBoxUserGreen1.Text, out green))
 			{
 				return;
 			}
-			double num3;
-			if (!double.TryParse(this.textBoxUserYellow1.Text, out num3))
+			double yellow;
+			if (!double.TryParse(this.textBoxUserYellow1.Text, out yellow))
 			{
 				return;
 			}
@@ -198,84 +198,84 @@ namespace DataManager
 			{
 				if (e.Delta > 0)
 				{	
-					num += 0.01;
+					value += 0.01;
 				}
 				else if (e.Delta < 0)
 				{
-					num -= 0.01;
+					value -= 0.01;
 				}
-				if (num < Config.LevelMin)
+				if (value < Config.LevelMin)
 				{
-					num = Config.LevelMin;
+					value = Config.LevelMin;
 				}
-				if (num >= num3)
+				if (value >= yellow)
 				{
-					num = num3 - 0.001;
+					value = yellow - 0.001;
 				}
 			}
 			else if (textBox == this.textBoxUserYellow1)
 			{
 				if (e.Delta > 0)
 				{	
-					num += 0.01;
+					value += 0.01;
 				}
 				else if (e.Delta < 0)
 				{
-					num -= 0.01;
+					value -= 0.01;
 				}
-				if (num > Config.LevelMax)
+				if (value > Config.LevelMax)
 				{
-					num = Config.LevelMax;
+					value = Config.LevelMax;
 				}
-				if (num <= num2)
+				if (value <= green)
 				{
-					num = num2 + 0.001;
+					value = green + 0.001;
 				}
 			}
-			textBox.Text = num.ToString("f3");
+			textBox.Text = value.ToString("f3");
 		}
 
 		private void TextBoxUser_TextChanged(object sender, EventArgs e)
 		{
 			TextBox textBox = sender as TextBox;
-			double num;
-			if (!double.TryParse(textBox.Text, out num))
+			double value;
+			if (!double.TryParse(textBox.Text, out value))
 			{
 				return;
 			}
-			double num2;
-			if (!double.TryParse(this.textBoxUserGreen1.Text, out num2))
+			double green;
+			if (!double.TryParse(this.textBoxUserGreen1.Text, out green))
 			{
 				return;
 			}
-			double num3;
-			if (!double.TryParse(this.textBoxUserYellow1.Text, out num3))
+			double yellow;
+			if (!double.TryParse(this.textBoxUserYellow1.Text, out yellow))
 			{
 				return;
 			}
 			if (textBox == this.textBoxUserGreen1)
 			{
-				if (num < Config.LevelMin)
+				if (value < Config.LevelMin)
 				{
-					num = Config.LevelMin;
+					value = Config.LevelMin;
 				}
-				if (num >= num3)
+				if (value >= yellow)
 				{
-					num = num3 - 0.001;
+					value = yellow - 0.001;
 				}
 			}
 			else if (textBox == this.textBoxUserYellow1)
 			{
-				if (num > Config.LevelMax)
+				if (value > Config.LevelMax)
 				{
-					num = Config.LevelMax;
+					value = Config.LevelMax;
 				}
-				if (num <= num2)
+				if (value <= green)
 				{
-					num = num2 + 0.001;
+					value = green + 0.001;
 				}
 			}
-			textBox.Text = num.ToString("f3");
+			textBox.Text = value.ToString("f3");
 		}
 
 		private void UpdateListViewHeader()
@@ -416,17 +416,17 @@ namespace DataManager
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				this.BeginInvoke(new Action(()=>{
-				    string fileContext = "";
+				    string fileContent = "";
 					try
 					{
-						fileContext = File.ReadAllText(openFileDialog.FileName);
+						fileContent = File.ReadAllText(openFileDialog.FileName);
 					}
 					catch
 					{
 						MessageBox.Show(StrConstant.OpenFileFail);
 						return;
 					}
-					this.ReadRecordsFromFile(fileContext);
+					this.ReadRecordsFromFile(fileContent);
 				}));
 			}
 		}
@@ -442,7 +442,7 @@ namespace DataManager
 			if (sf.ShowDialog() == DialogResult.OK)
 			{
 				this.BeginInvoke(new Action(()=>{
-				string[] list =
+				string[] headers =
 				{
 					StrConstant.deviceType,
 					StrConstant.serialNo,
@@ -453,8 +453,8 @@ namespace DataManager
 					StrConstant.testLocation,
 					StrConstant.nameOfTester
 				};
-				tempList.Add(string.Join(",", list));
-				string[] list2 =
+				tempList.Add(string.Join(",", headers));
+				string[] values =
 				{
 					this.deviceInfo.DeviceType,
 					this.deviceInfo.SerialNo,
@@ -465,7 +465,7 @@ namespace DataManager
 					this.deviceInfo.TestLocation,
 					this.deviceInfo.NameOfTester
 				};
-				tempList.Add(string.Join(",", list2));
+				tempList.Add(string.Join(",", values));
 				tempList.Add(string.Join(",", this.deviceInfo.ListHeader.GetRange(1, this.deviceInfo.ListHeader.Count - 1)));
 				this.deviceInfo.ListAlcohol.ForEach(delegate(AlcoholData al)
 				{
@@ -485,38 +485,38 @@ namespace DataManager
 			}
 		}
 
-		private void ReadRecordsFromFile(string fileName)
+		private void ReadRecordsFromFile(string fileContent)
 		{
 			this.deviceInfo.hashTableDeviceInfo.Clear();
-			string[] array = fileName.Split(new string[]
+			string[] lines = fileContent.Split(new string[]
 			{
 				"\r\n",
 				"\n"
 			}, StringSplitOptions.RemoveEmptyEntries);
-			if (array.Length >= 3)
+			if (lines.Length >= 3)
 			{
-				string[] array2 = array[1].Split(new string[]
+				string[] deviceFields = lines[1].Split(new string[]
 				{
 					","
 				}, StringSplitOptions.None);
-				if (array2.Length >= 8)
+				if (deviceFields.Length >= 8)
 				{
-					this.deviceInfo.DeviceType = array2[0];
-					this.deviceInfo.FirmwareRev = array2[2];
-					this.deviceInfo.SerialNo = array2[1];
-					this.deviceInfo.LastCalibration = array2[3];
-					this.deviceInfo.Station = array2[4];
-					this.deviceInfo.Location = array2[5];
-					this.deviceInfo.TestLocation = array2[6];
-					this.deviceInfo.NameOfTester = array2[7];
-					string[] array3 = new string[array.Length - 3];
-					Array.Copy(array, 3, array3, 0, array.Length - 3);
+					this.deviceInfo.DeviceType = deviceFields[0];
+					this.deviceInfo.FirmwareRev = deviceFields[2];
+					this.deviceInfo.SerialNo = deviceFields[1];
+					this.deviceInfo.LastCalibration = deviceFields[3];
+					this.deviceInfo.Station = deviceFields[4];
+					this.deviceInfo.Location = deviceFields[5];
+					this.deviceInfo.TestLocation = deviceFields[6];
+					this.deviceInfo.NameOfTester = deviceFields[7];
+					string[] recordLines = new string[lines.Length - 3];
+					Array.Copy(lines, 3, recordLines, 0, lines.Length - 3);
 					this.deviceInfo.ListAlcohol.Clear();
-					if (array3.Length != 0)
+					if (recordLines.Length != 0)
 					{
-						this.ProgressBarSetMax(array3.Length - 1);
+						this.ProgressBarSetMax(recordLines.Length - 1);
 						DisplayMessage(StrConstant.ReadingRecord);
-						Array.ForEach(array3, delegate(string str)
+						Array.ForEach(recordLines, delegate(string str)
 						{
 							AlcoholData alcoholData = AlcoholData.parse(str, false);
 							if (alcoholData != null)
@@ -577,17 +577,17 @@ namespace DataManager
 
 		private void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e, byte[] bits)
 		{
-			string @string = Encoding.GetEncoding(1252).GetString(bits);
-			Console.WriteLine(@string);
+			string received = Encoding.GetEncoding(1252).GetString(bits);
+			Console.WriteLine(received);
 			lock (syn1)
 			{
 				lock (syn2)
 				{
-					TempRecord += @string;
-					int num = TempRecord.LastIndexOf("\n");
-					if (num > 0)
+					TempRecord += received;
+					int lineEnd = TempRecord.LastIndexOf("\n");
+					if (lineEnd > 0)
 					{
-						string st = TempRecord.Substring(0, num + 1);
+						string st = TempRecord.Substring(0, lineEnd + 1);
 						TempRecord = TempRecord.Remove(0, st.Length);
 						ParseMessage(st);
 						heartBeatCounter = 0;
@@ -637,14 +637,14 @@ namespace DataManager
 
 		private void ReceiveMsgFromSerialPort(string s)
 		{
-			int num = s.IndexOf("$");
-			if (num == -1 || s.IndexOf(";\n") <= num || s.Length <= 6)
+			int start = s.IndexOf("$");
+			if (start == -1 || s.IndexOf(";\n") <= start || s.Length <= 6)
 			{
 				return;
 			}
-			if (num != 0)
+			if (start != 0)
 			{
-				s = s.Substring(num);
+				s = s.Substring(start);
 			}
 			string hashKey = s.Substring(1, 2);
 			if (ReceiveMsgHandlerBus.Contains(hashKey))
@@ -743,11 +743,11 @@ namespace DataManager
 		private bool R_ServiceReportDataRead(string x)
 		{
 			this.buttonEnable(true);
-			string[] array = x.Split(new char[]
+			string[] fields = x.Split(new char[]
 			{
 				','
 			});
-			if (array.Length < 16)
+			if (fields.Length < 16)
 			{
 				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
@@ -755,22 +755,22 @@ namespace DataManager
 			{
 				try
 				{
-					this.deviceInfo.DeviceType = array[0];
-					this.deviceInfo.LastCalibration = array[1];
-					this.deviceInfo.SoftwareVersion = array[2];
-					this.deviceInfo.NextCalibration = array[3];
-					this.deviceInfo.Language = (string)this.comboBoxDeviceSetLanguage.Items[Convert.ToInt32(array[4])];
-					this.deviceInfo.Unit = (string)this.comboBoxDefaultUnit.Items[Convert.ToInt32(array[5])];
-					this.deviceInfo.DeviceNum = array[6];
-					this.deviceInfo.TotalMeasurement = array[7];
-					this.deviceInfo.SensorNo = array[8];
-					this.deviceInfo.CalibrationError = array[9];
-					this.deviceInfo.BlowError = array[10];
-					this.deviceInfo.LedGreen = array[11];
-					this.deviceInfo.LedYellow = array[12];
-					this.deviceInfo.LedRed = array[13];
-					this.deviceInfo.LastCalibrationTime = array[14];
-					this.deviceInfo.CalibrationValue = array[15];
+					this.deviceInfo.DeviceType = fields[0];
+					this.deviceInfo.LastCalibration = fields[1];
+					this.deviceInfo.SoftwareVersion = fields[2];
+					this.deviceInfo.NextCalibration = fields[3];
+					this.deviceInfo.Language = (string)this.comboBoxDeviceSetLanguage.Items[Convert.ToInt32(fields[4])];
+					this.deviceInfo.Unit = (string)this.comboBoxDefaultUnit.Items[Convert.ToInt32(fields[5])];
+					this.deviceInfo.DeviceNum = fields[6];
+					this.deviceInfo.TotalMeasurement = fields[7];
+					this.deviceInfo.SensorNo = fields[8];
+					this.deviceInfo.CalibrationError = fields[9];
+					this.deviceInfo.BlowError = fields[10];
+					this.deviceInfo.LedGreen = fields[11];
+					this.deviceInfo.LedYellow = fields[12];
+					this.deviceInfo.LedRed = fields[13];
+					this.deviceInfo.LastCalibrationTime = fields[14];
+					this.deviceInfo.CalibrationValue = fields[15];
 					DateTime.Parse(string.Format("{0} {1}", this.deviceInfo.LastCalibration, this.deviceInfo.LastCalibrationTime));
 					this.AsyncDisplayServiceData(StrConstant.SerialPortReadOK);
 				}
@@ -823,11 +823,11 @@ namespace DataManager
 		{
 			this.buttonEnable(true);
 			this.buttonUserRead.Enabled = true;
-			string[] array = p.Split(new char[]
+			string[] fields = p.Split(new char[]
 			{
 				','
 			});
-			if (array.Length < 7)
+			if (fields.Length < 7)
 			{
 				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
@@ -835,14 +835,14 @@ namespace DataManager
 			{
 				try
 				{
-					this.textBoxUserGreen1.Text = Convert.ToDouble(array[0]).ToString("f3");
-					this.textBoxUserYellow1.Text = Convert.ToDouble(array[1]).ToString("f3");
-                    //array[2] 没用
+					this.textBoxUserGreen1.Text = Convert.ToDouble(fields[0]).ToString("f3");
+					this.textBoxUserYellow1.Text = Convert.ToDouble(fields[1]).ToString("f3");
+                    //fields[2] 没用
 					
-					this.textBoxUserStartLogo.Text = array[3];
-					this.textBoxUserStartLogo2.Text = array[4];
-					this.textBoxUserDeviceSn.Text = array[5];
-					this.textBoxUserSensorSn.Text = array[6];
+					this.textBoxUserStartLogo.Text = fields[3];
+					this.textBoxUserStartLogo2.Text = fields[4];
+					this.textBoxUserDeviceSn.Text = fields[5];
+					this.textBoxUserSensorSn.Text = fields[6];
 					this.deviceInfo.LedGreen = this.textBoxUserGreen1.Text;
 					this.deviceInfo.LedYellow = this.textBoxUserYellow1.Text;
 					this.deviceInfo.LedRed = 9.ToString();
@@ -886,11 +886,11 @@ namespace DataManager
 		private bool R_ServiceDefaultSetRead(string p)
 		{
 			this.buttonEnable(true);
-			string[] array = p.Split(new char[]
+			string[] fields = p.Split(new char[]
 			{
 				','
 			});
-			if (array.Length < 11)
+			if (fields.Length < 11)
 			{
 				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
@@ -898,22 +898,22 @@ namespace DataManager
 			{
 				try
 				{
-					this.textBoxDefaultBAC.Text = int.Parse(array[0]).ToString();
-					int num = int.Parse(array[1]);
-					if (num < 0 || num > 5)
+					this.textBoxDefaultBAC.Text = int.Parse(fields[0]).ToString();
+					int unit = int.Parse(fields[1]);
+					if (unit < 0 || unit > 5)
 					{
 						throw new Exception();
 					}
-					this.comboBoxDefaultUnit.SelectedIndex = num;
-					this.textBoxDefaultFlow.Text = int.Parse(array[2]).ToString();
-					this.textBoxDefaultServiceInterval.Text = int.Parse(array[3]).ToString();
-					this.textBoxDefaultPassword.Text = int.Parse(array[4]).ToString("D4");
-					this.textBoxDefaultFactoryPassword.Text = int.Parse(array[5]).ToString("D4");
-					this.labelStatusCalibrationErrorValue.Text = int.Parse(array[6]).ToString();
-					this.labelStatusBlowErrorValue.Text = int.Parse(array[7]).ToString();
-					this.labelStatusVoltageValue.Text = Convert.ToDouble(array[8]).ToString();
-					this.labelStatusPressureValue.Text = Convert.ToDouble(array[9]).ToString();
-					this.labelStatusTemperatureValue.Text = Convert.ToDouble(array[10]).ToString();
+					this.comboBoxDefaultUnit.SelectedIndex = unit;
+					this.textBoxDefaultFlow.Text = int.Parse(fields[2]).ToString();
+					this.textBoxDefaultServiceInterval.Text = int.Parse(fields[3]).ToString();
+					this.textBoxDefaultPassword.Text = int.Parse(fields[4]).ToString("D4");
+					this.textBoxDefaultFactoryPassword.Text = int.Parse(fields[5]).ToString("D4");
+					this.labelStatusCalibrationErrorValue.Text = int.Parse(fields[6]).ToString();
+					this.labelStatusBlowErrorValue.Text = int.Parse(fields[7]).ToString();
+					this.labelStatusVoltageValue.Text = Convert.ToDouble(fields[8]).ToString();
+					this.labelStatusPressureValue.Text = Convert.ToDouble(fields[9]).ToString();
+					this.labelStatusTemperatureValue.Text = Convert.ToDouble(fields[10]).ToString();
 					this.deviceInfo.Unit = (string)this.comboBoxDefaultUnit.SelectedItem;
 					this.deviceInfo.CalibrationError = this.labelStatusCalibrationErrorValue.Text;
 					this.deviceInfo.BlowError = this.labelStatusBlowErrorValue.Text;
@@ -937,11 +937,11 @@ namespace DataManager
 		private bool R_GeneralRead(string p)
 		{
 			this.buttonEnable(true);
-			string[] array = p.Split(new char[]
+			string[] fields = p.Split(new char[]
 			{
 				','
 			});
-			if (array.Length < 9)
+			if (fields.Length < 9)
 			{
 				this.AsyncDisplayServiceData(StrConstant.SerialPortReadError);
 			}
@@ -949,30 +949,30 @@ namespace DataManager
 			{
 				try
 				{
-					this.textBoxDeviceSetModelName.Text = array[0];
-					int num = Convert.ToInt32(array[1]);
-					if (num < 0 || num > this.comboBoxDeviceSetBrightness.Items.Count - 1)
+					this.textBoxDeviceSetModelName.Text = fields[0];
+					int brightness = Convert.ToInt32(fields[1]);
+					if (brightness < 0 || brightness > this.comboBoxDeviceSetBrightness.Items.Count - 1)
 					{
 						throw new Exception();
 					}
-					this.comboBoxDeviceSetBrightness.SelectedIndex = num;
-					int num2 = Convert.ToInt32(array[2]);
-					if (num2 < 0 || num2 > this.comboBoxDeviceSetLanguage.Items.Count - 1)
+					this.comboBoxDeviceSetBrightness.SelectedIndex = brightness;
+					int language = Convert.ToInt32(fields[2]);
+					if (language < 0 || language > this.comboBoxDeviceSetLanguage.Items.Count - 1)
 					{
 						throw new Exception();
 					}
-					this.comboBoxDeviceSetLanguage.SelectedIndex = num2;
-					int num3 = Convert.ToInt32(array[3]);
-					if (num3 < 0 || num3 > this.comboBoxDeviceSetKeyTone.Items.Count - 1)
+					this.comboBoxDeviceSetLanguage.SelectedIndex = language;
+					int keyTone = Convert.ToInt32(fields[3]);
+					if (keyTone < 0 || keyTone > this.comboBoxDeviceSetKeyTone.Items.Count - 1)
 					{
 						throw new Exception();
 					}
-					this.comboBoxDeviceSetKeyTone.SelectedIndex = num3;
-					this.labelDeviceSetSoftwareVersionValue.Text = array[4];
-					this.labelDeviceSetHardwareVersionValue.Text = array[5];
-					this.labelDeviceSetCalibrationDateValue.Text = array[6];
-					this.labelDeviceSetNextCalibrationDateValue.Text = Convert.ToDateTime(array[6]).AddDays(Convert.ToInt32(array[7])).ToString("yyyy-MM-dd HH:mm:ss");
-					this.labelDeviceSetMemoryStatusValue.Text = array[8];
+					this.comboBoxDeviceSetKeyTone.SelectedIndex = keyTone;
+					this.labelDeviceSetSoftwareVersionValue.Text = fields[4];
+					this.labelDeviceSetHardwareVersionValue.Text = fields[5];
+					this.labelDeviceSetCalibrationDateValue.Text = fields[6];
+					this.labelDeviceSetNextCalibrationDateValue.Text = Convert.ToDateTime(fields[6]).AddDays(Convert.ToInt32(fields[7])).ToString("yyyy-MM-dd HH:mm:ss");
+					this.labelDeviceSetMemoryStatusValue.Text = fields[8];
 					this.AsyncDisplayServiceData(StrConstant.SerialPortReadOK);
 				}
 				catch
@@ -1076,12 +1076,12 @@ namespace DataManager
 
 		private bool R_RecordPrintRecordRead(string x)
 		{
-			string[] array = x.Split(new char[]
+			string[] fields = x.Split(new char[]
 			{
 				','
 			});
 			string text = "";
-			if (array.Length < 8)
+			if (fields.Length < 8)
 			{
 				text = StrConstant.SerialPortReadError;
 				this.AsyncDisplayServiceData(text);
@@ -1090,14 +1090,14 @@ namespace DataManager
 			}
 			try
 			{
-				this.deviceInfo.DeviceType = array[0];
-				this.deviceInfo.SerialNo = array[1];
-				this.deviceInfo.FirmwareRev = array[2];
-				this.deviceInfo.LastCalibration = array[3];
-				this.deviceInfo.Station = array[4];
-				this.deviceInfo.Location = array[5];
-				this.deviceInfo.TestLocation = array[6];
-				this.deviceInfo.NameOfTester = array[7];
+				this.deviceInfo.DeviceType = fields[0];
+				this.deviceInfo.SerialNo = fields[1];
+				this.deviceInfo.FirmwareRev = fields[2];
+				this.deviceInfo.LastCalibration = fields[3];
+				this.deviceInfo.Station = fields[4];
+				this.deviceInfo.Location = fields[5];
+				this.deviceInfo.TestLocation = fields[6];
+				this.deviceInfo.NameOfTester = fields[7];
 				text = StrConstant.SerialPortReadOK;
 			}
 			catch
@@ -1741,10 +1741,10 @@ namespace DataManager
 			this.serialClass = null;
 			if (this.toolStripComboBoxPort.SelectedItem != null)
 			{
-				string text = (string)this.toolStripComboBoxPort.SelectedItem;
+				string portName = (string)this.toolStripComboBoxPort.SelectedItem;
 				if (this.serialClass != null)
 				{
-					this.serialClass.setSerialPort(text, Convert.ToInt32(this.toolStripComboBoxBaudRate.SelectedItem), Parity.None, 8, 1);
+					this.serialClass.setSerialPort(portName, Convert.ToInt32(this.toolStripComboBoxBaudRate.SelectedItem), Parity.None, 8, 1);
 				}
 				else
 				{
