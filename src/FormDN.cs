@@ -247,7 +247,6 @@ namespace DataManager
                 readfile.Seek(0, SeekOrigin.Begin);
                 readfile.Read(rbuf, 0, rbuf.Length);
                 readfile.Close();
-                string strAllCode = System.Text.Encoding.ASCII.GetString(rbuf);
                 Analysis_AlcoDual_pro(rbuf, rbuf.Length);
             }
 

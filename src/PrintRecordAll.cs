@@ -78,7 +78,6 @@ namespace DataManager
             double multipleX = 3.6095;
             double multipleY = 3.7878;
             using SolidBrush sbBlack = new SolidBrush(Color.Black);
-            using SolidBrush sbDar = new SolidBrush(Color.DarkGray);
             using Pen p = new Pen(sbBlack, 0.3F);
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             if (printOtherFlag)
@@ -116,7 +115,6 @@ namespace DataManager
             double multipleX = 3.6095;
             double multipleY = 3.7878;
             using SolidBrush sbBlack = new SolidBrush(Color.Black);
-            using SolidBrush sbDar = new SolidBrush(Color.DarkGray);
             using Pen p = new Pen(sbBlack, 0.3F);
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             ListView listView = c as ListView;
@@ -195,7 +193,7 @@ namespace DataManager
         {
             PictureBox tempPicBoxTitle = pictureBox1;
             if (tempPicBoxTitle.Image != null)
-                e.Graphics.DrawImage(tempPicBoxTitle.Image, new RectangleF((float)(tempPicBoxTitle.Location.X / multipleX), (float)(tempPicBoxTitle.Location.Y / multipleY), (float)(tempPicBoxTitle.Width / multipleX), (float)(tempPicBoxTitle.Height / multipleY)), new RectangleF(0, 0, (float)tempPicBoxTitle.Image.Width, (float)tempPicBoxTitle.Image.Height), GraphicsUnit.Pixel);
+                e.Graphics.DrawImage(tempPicBoxTitle.Image, new RectangleF((float)(tempPicBoxTitle.Location.X / multipleX), (float)(tempPicBoxTitle.Location.Y / multipleY), (float)(tempPicBoxTitle.Width / multipleX), (float)(tempPicBoxTitle.Height / multipleY)), new RectangleF(0, 0, tempPicBoxTitle.Image.Width, tempPicBoxTitle.Image.Height), GraphicsUnit.Pixel);
             int ct = 0;
             e.Graphics.DrawRectangle(p, (float)(tempX / multipleX), (float)(tempY / multipleY), (float)(listViewMeasurementResult.Items[0].Bounds.Width / multipleX), (float)(listViewMeasurementResult.Items[0].Bounds.Height / multipleY));
             foreach (ColumnHeader column in listViewMeasurementResult.Columns)

@@ -90,7 +90,6 @@ namespace DataManager
             double disX = 3.6095;
             double disY = 3.7878;
             using SolidBrush sbBlack = new SolidBrush(Color.Black);
-            using SolidBrush sbDarkGrey = new SolidBrush(Color.DarkGray);
             using Pen p = new Pen(sbBlack, 0.3f);
 
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
@@ -111,7 +110,7 @@ namespace DataManager
                 }
             }
 
-            printListView((Control)listViewMeasurementResult, e);
+            printListView(listViewMeasurementResult, e);
         }
 
         public void printDocument_BeginPrint(object sender, PrintEventArgs e)
@@ -126,7 +125,6 @@ namespace DataManager
             double disY = 3.7878;
 
             using SolidBrush sbBlack = new SolidBrush(Color.Black);
-            using SolidBrush sbDarkGrey = new SolidBrush(Color.DarkGray);
             using Pen p = new Pen(sbBlack, 0.3f);
 
 
@@ -138,7 +136,7 @@ namespace DataManager
             if (listView1.Items.Count > 0)
             {
                 float tempX = listView1.Location.X;
-                float tempY = (float)0;
+                float tempY = 0;
                 float itemCount = 0;
 
 
@@ -187,7 +185,7 @@ namespace DataManager
                         }
                     }
 
-                    if (((float)e.MarginBounds.Height - tempY) <= 30)
+                    if ((e.MarginBounds.Height - tempY) <= 30)
                     {
                         e.HasMorePages = true;
                         printIndex = index;

@@ -118,10 +118,9 @@ namespace DataManager
         /// <param name="e"></param>
         public void printDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
-            double xinch = 3.6095;
-            double yinch = 3.7878;
+            double multipleX = 3.6095;
+            double multipleY = 3.7878;
             using SolidBrush brush = new SolidBrush(Color.Black);
-            using SolidBrush backgroundBrush = new SolidBrush(Color.DarkGray);
             using Pen normalPen = new Pen(brush, 0.3f);
 
             /* 更改PageUnit单位，否则打印不是全尺寸 */
@@ -133,17 +132,17 @@ namespace DataManager
                 if (c.GetType() == typeof(Label))
                 {
                     e.Graphics.DrawString(c.Text, c.Font, brush,
-                        (float)(c.Location.X / xinch), (float)(c.Location.Y / yinch));
+                        (float)(c.Location.X / multipleX), (float)(c.Location.Y / multipleY));
                 }
                 else if (c.GetType() == typeof(TextBox))
                 {
-                    e.Graphics.DrawRectangle(normalPen, (float)(c.Location.X / xinch), (float)(c.Location.Y / yinch),
-                        (float)(c.Width / xinch), (float)(c.Height / yinch));
+                    e.Graphics.DrawRectangle(normalPen, (float)(c.Location.X / multipleX), (float)(c.Location.Y / multipleY),
+                        (float)(c.Width / multipleX), (float)(c.Height / multipleY));
                     if (c.Text != "" && c.Text != null)
                     {
                         double y = (c.Height - c.Font.Height) / 2;
                         e.Graphics.DrawString(c.Text, c.Font, brush,
-                            (float)((c.Location.X + y) / xinch), (float)((c.Location.Y + y) / yinch));
+                            (float)((c.Location.X + y) / multipleX), (float)((c.Location.Y + y) / multipleY));
                     }
                 }
                 else if (c.GetType() == typeof(PictureBox))
@@ -151,7 +150,7 @@ namespace DataManager
                     PictureBox pb = (PictureBox)c;
                     if (pb.Image != null)
                     {
-                        e.Graphics.DrawImage(pb.Image, new RectangleF((float)(pb.Location.X / xinch), (float)(pb.Location.Y / yinch), (float)(pb.Width / xinch), (float)(pb.Height / yinch))
+                        e.Graphics.DrawImage(pb.Image, new RectangleF((float)(pb.Location.X / multipleX), (float)(pb.Location.Y / multipleY), (float)(pb.Width / multipleX), (float)(pb.Height / multipleY))
                             , new RectangleF(0, 0, pb.Image.Width, pb.Image.Height), GraphicsUnit.Pixel);
                     }
                 }
@@ -164,13 +163,13 @@ namespace DataManager
                     {
                         //内容边框
                         int titleHeight = l.Items[0].Bounds.Y - l.Items[0].Bounds.Height;
-                        e.Graphics.DrawRectangle(normalPen, (float)((l.Location.X) / xinch), (float)((l.Location.Y + titleHeight) / yinch),
-                        (float)((l.Items[0].Bounds.Width) / xinch), (float)((l.Items[0].Bounds.Height) / yinch));
+                        e.Graphics.DrawRectangle(normalPen, (float)((l.Location.X) / multipleX), (float)((l.Location.Y + titleHeight) / multipleY),
+                        (float)((l.Items[0].Bounds.Width) / multipleX), (float)((l.Items[0].Bounds.Height) / multipleY));
                         int height = l.Items[0].Bounds.Height;
                         foreach (ListViewItem item in l.Items)
                         {
-                            e.Graphics.DrawRectangle(normalPen, (float)((l.Location.X + item.Bounds.X) / xinch), (float)((item.Bounds.Y + l.Location.Y) / yinch),
-                        (float)((item.Bounds.Width) / xinch), (float)((item.Bounds.Height) / yinch));
+                            e.Graphics.DrawRectangle(normalPen, (float)((l.Location.X + item.Bounds.X) / multipleX), (float)((item.Bounds.Y + l.Location.Y) / multipleY),
+                        (float)((item.Bounds.Width) / multipleX), (float)((item.Bounds.Height) / multipleY));
 
                             int txtLocation_X = 0;
                             int i = 0;
@@ -180,7 +179,7 @@ namespace DataManager
                                 SizeF textSize = g.MeasureString(si.Text, c.Font);
 
                                 e.Graphics.DrawString(si.Text, c.Font, brush,
-                                    (float)((l.Location.X + txtLocation_X + (l.Columns[i].Width - textSize.Width) / 2 /* 横向居中 */) / xinch), (float)((l.Location.Y + height + titleHeight + (l.Items[0].Bounds.Height - c.Font.Height) / 2) / yinch));
+                                    (float)((l.Location.X + txtLocation_X + (l.Columns[i].Width - textSize.Width) / 2 /* 横向居中 */) / multipleX), (float)((l.Location.Y + height + titleHeight + (l.Items[0].Bounds.Height - c.Font.Height) / 2) / multipleY));
                                 txtLocation_X += l.Columns[i].Width;
                                 i++;
                             }
@@ -195,13 +194,13 @@ namespace DataManager
                             SizeF textSize = g.MeasureString(ch.Text, c.Font);
 
                             e.Graphics.DrawString(ch.Text, c.Font, brush,
-                               (float)(((l.Location.X) + subItemLocation_head_x + (ch.Width - textSize.Width) / 2 /* 横向居中 */) / xinch),
-                               (float)((l.Location.Y + titleHeight + (l.Items[0].Bounds.Height - c.Font.Height) / 2) / yinch));
+                               (float)(((l.Location.X) + subItemLocation_head_x + (ch.Width - textSize.Width) / 2 /* 横向居中 */) / multipleX),
+                               (float)((l.Location.Y + titleHeight + (l.Items[0].Bounds.Height - c.Font.Height) / 2) / multipleY));
 
                             //单元格
                             subItemLocation_head_x += ch.Width;
-                            e.Graphics.DrawLine(normalPen, (float)((l.Location.X + subItemLocation_head_x) / xinch), (float)((l.Location.Y + titleHeight) / yinch),
-                                (float)((l.Location.X + subItemLocation_head_x) / xinch), (float)(((l.Items.Count + 1) * l.Items[0].Bounds.Height + titleHeight + l.Location.Y) / yinch));
+                            e.Graphics.DrawLine(normalPen, (float)((l.Location.X + subItemLocation_head_x) / multipleX), (float)((l.Location.Y + titleHeight) / multipleY),
+                                (float)((l.Location.X + subItemLocation_head_x) / multipleX), (float)(((l.Items.Count + 1) * l.Items[0].Bounds.Height + titleHeight + l.Location.Y) / multipleY));
                         }
                     }
                 }
