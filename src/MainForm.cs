@@ -75,9 +75,9 @@ namespace DataManager
 		private int heartBeatCounter;
 		private static Hashtable ReceiveMsgHandlerBus;
 
-		private MsgHandlerBox MsgHandlerBox(Func<string,bool> rMH, ElapsedEventHandler rMOTH)
+		private MsgHandlerBox MsgHandlerBox(Func<string,bool> receiveMsgHandler, ElapsedEventHandler overTimeHandler)
 		{
-			return new MsgHandlerBox(rMH, rMOTH);
+			return new MsgHandlerBox(receiveMsgHandler, overTimeHandler);
 		}
 
 		private List<ListViewItem> listSelected = new List<ListViewItem>();

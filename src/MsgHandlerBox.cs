@@ -41,29 +41,29 @@ namespace DataManager
         /// The MsgHandlerBox.
         /// </summary>
         /// <param name="_msg">The _msg.</param>
-        /// <param name="_fun">The _fun.</param>
-        /// <param name="_fun2">The _fun2.</param>
+        /// <param name="receiveMsgHandler">The receiveMsgHandler.</param>
+        /// <param name="overTimeHandler">The overTimeHandler.</param>
         public MsgHandlerBox(String _msg,
-            Func<String, bool> _fun,
-            ElapsedEventHandler _fun2)
+            Func<String, bool> receiveMsgHandler,
+            ElapsedEventHandler overTimeHandler)
         {
             msg = _msg;
             timer = new System.Timers.Timer();
-            ReceiveMsgHandler = _fun;
-            timer.Elapsed += new ElapsedEventHandler(_fun2);
+            ReceiveMsgHandler = receiveMsgHandler;
+            timer.Elapsed += overTimeHandler;
         }
 
         /// <summary>
         /// The MsgHandlerBox.
         /// </summary>
-        /// <param name="rMH">The rMH.</param>
-        /// <param name="rMOTH">The rMOTH.</param>
-        public MsgHandlerBox(Func<String, bool> rMH,
-            ElapsedEventHandler rMOTH)
+        /// <param name="receiveMsgHandler">The receiveMsgHandler.</param>
+        /// <param name="overTimeHandler">The overTimeHandler.</param>
+        public MsgHandlerBox(Func<String, bool> receiveMsgHandler,
+            ElapsedEventHandler overTimeHandler)
         {
-            ReceiveMsgHandler = rMH;
+            ReceiveMsgHandler = receiveMsgHandler;
             timer = new System.Timers.Timer();
-            timer.Elapsed += new ElapsedEventHandler(rMOTH);
+            timer.Elapsed += overTimeHandler;
             msg = "";
         }
     }
